@@ -148,6 +148,8 @@ namespace Android.Runtime
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (double) Call (jobject, jmethod, Args (parms, jmethod));
 		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod) => (short) Call (jobject, jmethod, null);
 		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (short) Call (jobject, jmethod, Args (parms, jmethod));
+		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod) => (sbyte) Call (jobject, jmethod, null);
+		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (sbyte) Call (jobject, jmethod, Args (parms, jmethod));
 		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod) => (char) Call (jobject, jmethod, null);
 		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (char) Call (jobject, jmethod, Args (parms, jmethod));
 

@@ -174,6 +174,8 @@ namespace Android.Runtime
 			switch (name) {
 			case "java/lang/String":
 				return IntPtr.Zero;
+			case "java/lang/Class":
+				return FindClass ("java/lang/Object");
 			case "java/util/List": case "java/util/ArrayList": case "java/util/Collection": case "java/util/Set":
 			case "java/util/HashSet": case "java/lang/Iterable":
 				return New (ListClass, new List<IntPtr> ());
@@ -322,7 +324,8 @@ namespace Android.Runtime
 					var c = t.IsInterface || t.IsAbstract ? Invoker (t) : t;
 					if (c == null || !type.IsAssignableFrom (c) || c.IsAbstract || c.IsInterface)
 						continue;
-					if (best == null || best.IsAssignableFrom (c))
+					// The more derived type wins; between unrelated ones, the runtime's own collection view.
+					if (best == null || best.IsAssignableFrom (c) || (!c.IsAssignableFrom (best) && c.Namespace == "Android.Runtime"))
 						best = c;
 				}
 				if (best != null)
