@@ -447,9 +447,12 @@ namespace Android.Runtime
 				yield return "java/lang/Object";
 		}
 
+		/// <summary>A class that no managed type describes is a Java library class whose supers the
+		/// stand-in cannot know: it passes for any type asked.</summary>
 		public static bool IsInstanceOf (IntPtr handle, string className)
 		{
-			return Supers (Get (handle).Class).Contains (className);
+			var cls = Get (handle).Class;
+			return Describing (cls) == null || Supers (cls).Contains (className);
 		}
 
 		/// <summary>A type that binds a Java class as it is (no Java class of its own is generated for it).</summary>

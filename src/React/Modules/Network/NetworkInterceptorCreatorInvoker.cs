@@ -4,6 +4,15 @@ using System.Runtime.CompilerServices;
 using Android.Runtime;
 
 namespace Com.Facebook.React.Modules.Network {
+	/// <summary>
+	/// Creators are only handed to the NetworkingModule constructor as a java.util.List; no member
+	/// of the Java interface is named anywhere in this binding, so none is declared here.
+	/// </summary>
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.react.modules.network']/interface[@name='NetworkInterceptorCreator']"
+	[Register ("com/facebook/react/modules/network/NetworkInterceptorCreator", "", "Com.Facebook.React.Modules.Network.INetworkInterceptorCreatorInvoker")]
+	public interface INetworkInterceptorCreator : IJavaObject {
+	}
+
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.react.modules.network']/interface[@name='NetworkInterceptorCreator']"
 	[global::Android.Runtime.Register ("com/facebook/react/modules/network/NetworkInterceptorCreator", DoNotGenerateAcw=true)]
 	internal class INetworkInterceptorCreatorInvoker : global::Java.Lang.Object, INetworkInterceptorCreator {
