@@ -4,6 +4,13 @@ using Android.Runtime;
 namespace Com.Facebook.Fbui.Textlayoutbuilder
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.fbui.textlayoutbuilder']/interface[@name='GlyphWarmer']"
+	[Register ("com/facebook/fbui/textlayoutbuilder/GlyphWarmer", "", "Com.Facebook.Fbui.Textlayoutbuilder.IGlyphWarmerInvoker")]
+	public partial interface IGlyphWarmer : global::Android.Runtime.IJavaObject {
+
+		[Register ("warmLayout", "(Landroid/text/Layout;)V", "GetWarmLayout_Landroid_text_Layout_Handler:Com.Facebook.Fbui.Textlayoutbuilder.IGlyphWarmerInvoker, RNDroid")]
+		void WarmLayout (global::Android.Text.Layout p0);
+	}
+
 	[Register ("com/facebook/fbui/textlayoutbuilder/GlyphWarmer", DoNotGenerateAcw=true)]
 	internal class IGlyphWarmerInvoker : global::Java.Lang.Object, IGlyphWarmer {
 

@@ -15,6 +15,11 @@ namespace Com.Facebook.Proguard.Annotations
         }
 	}
 
+    [Register("com/facebook/proguard/annotations/DoNotStrip", "", "Com.Facebook.Proguard.Annotations.IDoNotStripInvoker")]
+    public interface IDoNotStrip : Java.Lang.Annotation.IAnnotation
+    {
+    }
+
     /// <summary>
     /// Wraps a Java object that implements the annotation interface so it can be used as
     /// IDoNotStrip from C#.
@@ -201,6 +206,11 @@ namespace Com.Facebook.Proguard.Annotations
         public KeepGettersAndSettersAttribute ()
         {
         }
+    }
+
+    [Register("com/facebook/proguard/annotations/KeepGettersAndSetters", "", "Com.Facebook.Proguard.Annotations.IKeepGettersAndSettersInvoker")]
+    public interface IKeepGettersAndSetters : Java.Lang.Annotation.IAnnotation
+    {
     }
 
     /// <summary>

@@ -7,7 +7,7 @@ namespace Com.Facebook.Fbui.Textlayoutbuilder.Glyphwarmer
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.fbui.textlayoutbuilder.glyphwarmer']/class[@name='GlyphWarmerImpl']"
 	[global::Android.Runtime.Register("com/facebook/fbui/textlayoutbuilder/glyphwarmer/GlyphWarmerImpl", DoNotGenerateAcw=true)]
-	public class GlyphWarmerImpl : global::Java.Lang.Object, global::Com.Facebook.Fbui.Textlayoutbuilder.Glyphwarmer.IGlyphWarmer
+	public class GlyphWarmerImpl : global::Java.Lang.Object, global::Com.Facebook.Fbui.Textlayoutbuilder.IGlyphWarmer
 	{
 		/// <summary>
 		/// FindClass caches the class reference here on first use.

@@ -1,0 +1,183 @@
+using Android.Runtime;
+using Bolts;
+using Com.Facebook.Cache.Common;
+using Com.Facebook.Common.Disk;
+using Com.Facebook.Common.File;
+using Com.Facebook.Common.Memory;
+using Com.Facebook.Common.References;
+using Com.Facebook.Common.Time;
+using Com.Facebook.Fbui.Textlayoutbuilder;
+using Com.Facebook.Fbui.Textlayoutbuilder.Glyphwarmer;
+using Com.Facebook.React.Devsupport;
+using Com.Facebook.React.Devsupport.Interfaces;
+using Com.Facebook.React.Packagerconnection;
+using Com.Facebook.Soloader;
+using Com.Facebook.Systrace;
+using Xunit;
+
+namespace RNDroid.Tests
+{
+	/// <summary>Developer support, the packager connection, tracing and loading, and the image
+	/// pipeline's core interfaces: C# implementations that Java calls back, Java objects that C#
+	/// calls through their invokers.</summary>
+	public class SupportTests
+	{
+		/// <summary>Records what Java called on it, for every callback interface of this part.</summary>
+		class Seen : Java.Lang.Object, IDevOptionHandler, IRedBoxHandler, IDevBundleDownloadListener, IPackagerStatusCallback,
+			DevInternalSettings.IListener, DevServerHelper.IPackagerCommandListener, JSCHeapCapture.ICaptureCallback, ITraceListener, ISoFileLoader, ISystemLoadLibraryWrapper,
+			IMemoryTrimmable, IDiskTrimmable, IClock, IFileTreeVisitor, IResourceReleaser, IContinuation, IPooledByteBuffer
+		{
+			public readonly List<string> Log = new ();
+			public void OnOptionSelected () => Log.Add ("option");
+			public bool IsReportEnabled => false;
+			public void HandleRedbox (string title, IStackFrame[] stack, RedBoxHandlerErrorType type) => Log.Add ($"redbox {title} {stack.Length} {stack [0].File == null} {type != null}");
+			public void ReportRedbox (string title, IStackFrame[] stack, string id, IRedBoxHandlerReportCompletedListener listener) { }
+			public void OnFailure (Java.Lang.Exception e) { }
+			public void OnProgress (string status, Java.Lang.Integer done, Java.Lang.Integer total) => Log.Add ($"progress {status} {done != null} {total != null}");
+			public void OnSuccess () { }
+			public void OnFailure (JSCHeapCapture.CaptureException e) { }
+			public void OnSuccess (Java.IO.File heap) => Log.Add ("heap " + (heap != null));
+			public void OnPackagerStatusFetched (bool running) => Log.Add ("running " + running);
+			public void OnInternalSettingsChanged () => Log.Add ("settings");
+			public void OnCaptureHeapCommand (IResponder responder) { }
+			public void OnPackagerDevMenuCommand () { }
+			public void OnPackagerReloadCommand () => Log.Add ("reload");
+			public void OnPokeSamplingProfilerCommand (IResponder responder) { }
+			public void OnTraceStarted () => Log.Add ("trace");
+			public void OnTraceStopped () { }
+			public void Load (string path, int flags) => Log.Add ($"load {path} {flags}");
+			public void LoadLibrary (string name) => Log.Add ("library " + name);
+			public void Trim (MemoryTrimType type) => Log.Add ("trim " + (type != null));
+			public void TrimToMinimum () => Log.Add ("disk");
+			public void TrimToNothing () { }
+			public long Now () => 42;
+			public void PostVisitDirectory (Java.IO.File dir) { }
+			public void PreVisitDirectory (Java.IO.File dir) { }
+			public void VisitFile (Java.IO.File file) => Log.Add ("file " + (file != null));
+			public void Release (Java.Lang.Object value) => Log.Add ("release " + (value != null));
+			public Java.Lang.Object Then (Bolts.Task task) => new Java.Lang.Integer (task == null ? 0 : 1);
+			public void Close () { }
+			public bool IsClosed => false;
+			public long NativePtr => 0;
+			public sbyte Read (int offset) => (sbyte) offset;
+			public void Read (int offset, byte[] buffer, int start, int length) { for (int i = 0; i < length; i++) buffer [start + i] = (byte) (offset + i); }
+			public int Size () => 3;
+		}
+
+		static IntPtr Arg (string method, int index) => (IntPtr) JavaSide.Calls (method).Last ().Args [index];
+
+		static void JavaCalls (IntPtr self, string name, string sig, params JValue[] args) =>
+			JNIEnv.CallVoidMethod (self, JavaSide.Method (self, name, sig), args);
+
+		static JValue New (string jniClass) => new JValue (JNIEnv.AllocObject (jniClass));
+
+		[Fact]
+		public void DevSupportHandsCSharpOptionsRedBoxAndListenersToJava ()
+		{
+			var seen = new Seen ();
+			var manager = new DevSupportManagerImpl (null, null, "index", true, seen, seen, 2);
+			IntPtr redBox = Arg ("<init>", 4), downloads = Arg ("<init>", 5);
+			manager.AddCustomDevOption ("Hello", seen);
+			manager.HandleException (JavaSide.New<Java.Lang.Exception> ("java/lang/Exception"));
+			new DisabledDevSupportManager ().AddCustomDevOption ("Quiet", seen);
+			var settings = new DevInternalSettings (null, seen);
+			IntPtr settingsListener = Arg ("<init>", 1);
+			var server = new DevServerHelper (settings, "app");
+			server.IsPackagerRunning (seen);
+			server.OpenPackagerConnection ("client", seen);
+			new JSCHeapCapture (JavaSide.New<Com.Facebook.React.Bridge.ReactApplicationContext> ("com/facebook/react/bridge/ReactApplicationContext")).CaptureHeap ("/data/heap", seen);
+			new DevLoadingViewController (null).ShowMessage ("Loading", 1, 2);
+
+			var frames = JNIEnv.NewArray (new IJavaObject[] { JavaSide.New<IStackFrame> ("com/facebook/react/devsupport/interfaces/StackFrame") });
+			JavaCalls (redBox, "handleRedbox", "(Ljava/lang/String;[Lcom/facebook/react/devsupport/interfaces/StackFrame;Lcom/facebook/react/devsupport/RedBoxHandler$ErrorType;)V",
+				new JValue (JNIEnv.NewString ("Oops")), new JValue (frames), New ("com/facebook/react/devsupport/RedBoxHandler$ErrorType"));
+			JavaCalls (downloads, "onProgress", "(Ljava/lang/String;Ljava/lang/Integer;Ljava/lang/Integer;)V", new JValue (JNIEnv.NewString ("Loading")), new JValue (new Java.Lang.Integer (1)), new JValue (new Java.Lang.Integer (9)));
+			JavaCalls (Arg ("addCustomDevOption", 1), "onOptionSelected", "()V");
+			JavaCalls (Arg ("isPackagerRunning", 0), "onPackagerStatusFetched", "(Z)V", new JValue (true));
+			JavaCalls (Arg ("openPackagerConnection", 1), "onPackagerReloadCommand", "()V");
+			JavaCalls (settingsListener, "onInternalSettingsChanged", "()V");
+			JavaCalls (Arg ("captureHeap", 1), "onSuccess", "(Ljava/io/File;)V", New ("java/io/File"));
+
+			Assert.Equal (new [] { "redbox Oops 1 True True", "progress Loading True True", "option", "running True", "reload", "settings", "heap True" }, seen.Log);
+			Assert.Equal ("Quiet", JavaSide.Calls ("addCustomDevOption").Last ().Args [0]);
+			Assert.NotEmpty (JavaSide.Calls ("handleException"));
+			Assert.Equal ("Loading", JavaSide.Calls ("showMessage").Last ().Args [0]);
+		}
+
+		class Echo : RequestOnlyHandler
+		{
+			public override void OnRequest (Java.Lang.Object request, IResponder responder) => responder.Respond (request);
+		}
+
+		[Fact]
+		public void CSharpRequestHandlerAnswersJavaThroughItsResponder ()
+		{
+			var handler = new Echo ();
+			var request = JNIEnv.NewString ("ping");
+			JavaSide.CallVoid (handler, "onRequest", "(Ljava/lang/Object;Lcom/facebook/react/packagerconnection/Responder;)V",
+				new JValue (request), New ("com/facebook/react/packagerconnection/Responder"));
+
+			Assert.Equal (request, (IntPtr) JavaSide.Calls ("respond").Last ().Args [0]);
+		}
+
+		class Warmer : GlyphWarmerImpl
+		{
+			public int Warmed;
+			public override void WarmLayout (Android.Text.Layout layout) { Warmed++; base.WarmLayout (layout); }
+		}
+
+		[Fact]
+		public void TracingAndLoadingReachCSharpHooks ()
+		{
+			var seen = new Seen ();
+			Systrace.RegisterListener (seen);
+			JavaCalls (Arg ("registerListener", 0), "onTraceStarted", "()V");
+			JavaCalls (seen.Handle, "load", "(Ljava/lang/String;I)V", new JValue (JNIEnv.NewString ("libx.so")), new JValue (1));
+			JavaCalls (seen.Handle, "loadLibrary", "(Ljava/lang/String;)V", new JValue (JNIEnv.NewString ("y")));
+			SystraceMessage.BeginSection (Systrace.TraceTagReactJavaBridge, "batch").Arg ("size", 3).Flush ();
+			Com.Facebook.Quicklog.QuickPerformanceLoggerProvider.QPLInstance.MarkerStart (7);
+			var warmer = new Warmer ();
+			JavaSide.CallVoid (warmer, "warmLayout", "(Landroid/text/Layout;)V", New ("android/text/Layout"));
+			ResourceTextLayoutHelper.SetTextAppearance (JavaSide.New<TextLayoutBuilder> ("com/facebook/fbui/textlayoutbuilder/TextLayoutBuilder"), null, 5);
+
+			Assert.Equal (new [] { "trace", "load libx.so 1", "library y" }, seen.Log);
+			Assert.Equal (3, JavaSide.Calls ("arg").Last ().Args [1]);
+			Assert.NotEmpty (JavaSide.Calls ("flush"));
+			Assert.Equal (7, JavaSide.Calls ("markerStart").Last ().Args [0]);
+			Assert.Equal (1, warmer.Warmed);
+			Assert.NotEmpty (JavaSide.Calls ("warmLayout"));
+			Assert.Equal (5, JavaSide.Calls ("setTextAppearance").Last ().Args [2]);
+		}
+
+		[Fact]
+		public void ImagePipelineInterfacesWorkBothWays ()
+		{
+			var seen = new Seen ();
+			JavaCalls (seen.Handle, "trim", "(Lcom/facebook/common/memory/MemoryTrimType;)V", New ("com/facebook/common/memory/MemoryTrimType"));
+			JavaCalls (seen.Handle, "trimToMinimum", "()V");
+			JavaCalls (seen.Handle, "visitFile", "(Ljava/io/File;)V", New ("java/io/File"));
+			JavaCalls (seen.Handle, "release", "(Ljava/lang/Object;)V", New ("java/lang/Object"));
+			Assert.Equal (42, JNIEnv.CallLongMethod (seen.Handle, JavaSide.Method (seen.Handle, "now", "()J")));
+			var result = JNIEnv.CallObjectMethod (seen.Handle, JavaSide.Method (seen.Handle, "then", "(Lbolts/Task;)Ljava/lang/Object;"), New ("bolts/Task"));
+			Assert.Equal (1, Java.Lang.Object.GetObject<Java.Lang.Integer> (result, JniHandleOwnership.DoNotTransfer).IntValue ());
+			Assert.Equal (new [] { "trim True", "disk", "file True", "release True" }, seen.Log);
+
+			JavaSide.New<ICacheKey> ("com/facebook/cache/common/CacheKey").ContainsUri (null);
+			JavaSide.New<ICacheEventListener> ("com/facebook/cache/common/CacheEventListener").OnHit (JavaSide.New<ICacheEvent> ("com/facebook/cache/common/CacheEvent"));
+			var stream = JavaSide.New<IPooledByteBufferFactory> ("com/facebook/common/memory/PooledByteBufferFactory").NewOutputStream ();
+			Assert.IsAssignableFrom<PooledByteBufferOutputStream> (stream);
+			Assert.All (new [] { "containsUri", "onHit", "newOutputStream" }, name => Assert.NotEmpty (JavaSide.Calls (name)));
+		}
+
+		[Fact]
+		public void JavaBufferReadsSeeWhatCSharpWroteIntoThem ()
+		{
+			var seen = new Seen ();
+			var buffer = JNIEnv.NewArray (new byte [4]);
+			JavaCalls (seen.Handle, "read", "(I[BII)V", new JValue (10), new JValue (buffer), new JValue (1), new JValue (2));
+
+			Assert.Equal (new byte [] { 0, 10, 11, 0 }, JNIEnv.GetArray<byte> (buffer));
+			Assert.Equal (0, JavaSide.New<IPooledByteBuffer> ("com/facebook/common/memory/PooledByteBuffer").Read (5));
+		}
+	}
+}
