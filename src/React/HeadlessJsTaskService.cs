@@ -50,7 +50,7 @@ namespace Com.Facebook.React
 			if (Handle != IntPtr.Zero)
 				return;
 
-			object[] __args = new object [0];
+			JValue[] __args = new JValue [0];
 			// A managed subclass is backed by its own Java class, found from GetType(), so that
 			// Java calls to overridden methods reach the subclass.
 			if (GetType () != typeof (HeadlessJsTaskService)) {

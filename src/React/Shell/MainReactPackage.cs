@@ -137,7 +137,7 @@ namespace Com.Facebook.React.Shell
 
     // Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.react.shell']/class[@name='MainReactPackage']"
     [global::Android.Runtime.Register("com/facebook/react/shell/MainReactPackage", DoNotGenerateAcw = true)]
-    public unsafe class MainReactPackage : global::Com.Facebook.React.Shell.LazyReactPackage
+    public unsafe class MainReactPackage : global::Com.Facebook.React.LazyReactPackage
     {
         internal static IntPtr java_class_handle;
         internal static IntPtr class_ref

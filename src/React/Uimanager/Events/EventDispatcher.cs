@@ -318,6 +318,30 @@ namespace Com.Facebook.React.Uimanager.Events
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeListener", "(Lcom/facebook/react/uimanager/events/EventDispatcherListener;)V"), __args);
 		}
 
+		WeakReference weak_implementor_AddListener;
+
+		/// <summary>
+		/// Raised for each event the dispatcher dispatches. The first handler registers one
+		/// implementor through AddListener; it is removed through RemoveListener once no handler
+		/// is left.
+		/// </summary>
+		public event EventHandler<global::Com.Facebook.React.Uimanager.Events.EventDispatcherEventArgs> EventDispatch {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Facebook.React.Uimanager.Events.IEventDispatcherListener, global::Com.Facebook.React.Uimanager.Events.IEventDispatcherListenerImplementor> (
+						ref weak_implementor_AddListener,
+						__CreateIEventDispatcherListenerImplementor,
+						AddListener,
+						__h => __h.Handler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Facebook.React.Uimanager.Events.IEventDispatcherListener, global::Com.Facebook.React.Uimanager.Events.IEventDispatcherListenerImplementor> (
+						ref weak_implementor_AddListener,
+						global::Com.Facebook.React.Uimanager.Events.IEventDispatcherListenerImplementor.__IsEmpty,
+						RemoveListener,
+						__h => __h.Handler -= value);
+			}
+		}
+
 		/// <summary>
 		/// Creates the Java-side listener that forwards each dispatched event to a managed
 		/// EventHandler, with this dispatcher as the sender.

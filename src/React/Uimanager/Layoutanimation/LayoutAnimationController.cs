@@ -161,6 +161,17 @@ namespace Com.Facebook.React.Uimanager.Layoutanimation {
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deleteView", "(Landroid/view/View;Lcom/facebook/react/uimanager/layoutanimation/LayoutAnimationListener;)V"), __args);
 		}
 
+		/// <summary>
+		/// DeleteView with the end of the animation as an event handler: an implementor carries the
+		/// handler to Java as the LayoutAnimationListener.
+		/// </summary>
+		public void DeleteView (global::Android.Views.View view, EventHandler animationEnd)
+		{
+			var __h = new global::Com.Facebook.React.Uimanager.Layoutanimation.ILayoutAnimationListenerImplementor (this);
+			__h.Handler += animationEnd;
+			DeleteView (view, __h);
+		}
+
 		static Delegate cb_initializeFromConfig_Lcom_facebook_react_bridge_ReadableMap_;
 #pragma warning disable 0169
 		static Delegate GetInitializeFromConfig_Lcom_facebook_react_bridge_ReadableMap_Handler ()
