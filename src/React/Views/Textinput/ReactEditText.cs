@@ -1,0 +1,30 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Facebook.React.Views.Textinput
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.react.views.textinput']/class[@name='ReactEditText']"
+	[global::Android.Runtime.Register ("com/facebook/react/views/textinput/ReactEditText", DoNotGenerateAcw=true)]
+	public class ReactEditText : global::Android.Views.View
+	{
+		/// <summary>
+		/// Only passed through JNI by the code that uses it, so it binds the Java class and nothing more.
+		/// </summary>
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/facebook/react/views/textinput/ReactEditText", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (ReactEditText); }
+		}
+
+		protected ReactEditText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
