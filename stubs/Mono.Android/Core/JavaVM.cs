@@ -117,10 +117,20 @@ namespace Android.Runtime
 
 		// ---- fields ----
 
+		/// <summary>A field of a Java library class: recorded like a call (the value set is its one
+		/// argument), and keeping the value set on it.</summary>
+		static void RecordField (MemberId f, IntPtr self, object[] value)
+		{
+			if (value.Length == 1 && f.Signature == "Ljava/lang/String;" && value [0] is IntPtr h)
+				value [0] = h == IntPtr.Zero ? null : Get (h).Value as string;
+			JavaLibraryCalls.Add (new JavaLibraryCall (f.Class, f.Name, f.Signature, self, value));
+		}
+
 		public static object GetField (IntPtr self, IntPtr fieldId)
 		{
 			var f = Member (fieldId);
 			var o = Get (self);
+			RecordField (f, self, new object [0]);
 			lock (sync) {
 				if (!o.Fields.TryGetValue (f.Name, out var v))
 					o.Fields [f.Name] = v = DefaultOf (f.Signature);
@@ -132,6 +142,7 @@ namespace Android.Runtime
 		{
 			var f = Member (fieldId);
 			var o = Get (self);
+			RecordField (f, self, new [] { value });
 			lock (sync) o.Fields [f.Name] = value;
 		}
 
@@ -139,6 +150,7 @@ namespace Android.Runtime
 		{
 			var f = Member (fieldId);
 			var key = f.Class + "." + f.Name;
+			RecordField (f, IntPtr.Zero, new object [0]);
 			lock (sync) {
 				if (!staticFields.TryGetValue (key, out var v))
 					staticFields [key] = v = DefaultOf (f.Signature);
@@ -149,6 +161,7 @@ namespace Android.Runtime
 		public static void SetStaticField (IntPtr fieldId, object value)
 		{
 			var f = Member (fieldId);
+			RecordField (f, IntPtr.Zero, new [] { value });
 			lock (sync) staticFields [f.Class + "." + f.Name] = value;
 		}
 
