@@ -35,7 +35,6 @@ namespace Android.Runtime
 			return cachedJniClassHandle;
 		}
 
-		public static IntPtr FindClass (Type type) => JavaVM.FindClass (JavaVM.JniName (type));
 
 		public static string GetJniName (Type type) => JavaVM.JniName (type);
 
@@ -53,19 +52,15 @@ namespace Android.Runtime
 		// ---- references ----
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
-		public static IntPtr NewLocalRef (IntPtr jobject) => jobject;
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 		public static void DeleteLocalRef (IntPtr jobject) { }
-		public static void DeleteWeakGlobalRef (IntPtr jobject) { }
 
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
-		public static IntPtr ToJniHandle (IJavaObject value) => ToLocalJniHandle (value);
 
 		// ---- objects ----
 
 		/// <summary>A new Java object of the class, as Java code would make it.</summary>
 		public static IntPtr AllocObject (string jniClassName) => JavaVM.New (jniClassName.Replace ('.', '/'));
-		public static IntPtr AllocObject (IntPtr jclass) => JavaVM.New (JavaVM.ClassName (jclass));
 
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters)
 		{
@@ -115,13 +110,6 @@ namespace Android.Runtime
 		{
 			var m = JavaVM.Member (constructorId);
 			JavaVM.RecordConstructor (m.Class, m.Signature, instance, constructorParameters ?? new JValue [0]);
-		}
-
-		public static IntPtr NewObject (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-		{
-			var h = JavaVM.New (JavaVM.ClassName (jclass));
-			FinishCreateInstance (h, jclass, jmethod, parms);
-			return h;
 		}
 
 		// ---- calls ----
@@ -179,41 +167,27 @@ namespace Android.Runtime
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool) Call (IntPtr.Zero, jmethod, Args (parms, jmethod));
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) => (int) Call (IntPtr.Zero, jmethod, null);
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (int) Call (IntPtr.Zero, jmethod, Args (parms, jmethod));
-		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod) => (long) Call (IntPtr.Zero, jmethod, null);
-		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (long) Call (IntPtr.Zero, jmethod, Args (parms, jmethod));
 		public static double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod) => (double) Call (IntPtr.Zero, jmethod, null);
 		public static double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (double) Call (IntPtr.Zero, jmethod, Args (parms, jmethod));
-		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (float) Call (IntPtr.Zero, jmethod, Args (parms, jmethod));
 
 		// ---- fields ----
 
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => (IntPtr) JavaVM.GetField (jobject, jfieldID);
 		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => (bool) JavaVM.GetField (jobject, jfieldID);
 		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => (int) JavaVM.GetField (jobject, jfieldID);
-		public static long GetLongField (IntPtr jobject, IntPtr jfieldID) => (long) JavaVM.GetField (jobject, jfieldID);
 		public static float GetFloatField (IntPtr jobject, IntPtr jfieldID) => (float) JavaVM.GetField (jobject, jfieldID);
-		public static double GetDoubleField (IntPtr jobject, IntPtr jfieldID) => (double) JavaVM.GetField (jobject, jfieldID);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) => JavaVM.SetField (jobject, jfieldID, val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) => JavaVM.SetField (jobject, jfieldID, val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) => JavaVM.SetField (jobject, jfieldID, val);
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, long val) => JavaVM.SetField (jobject, jfieldID, val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, float val) => JavaVM.SetField (jobject, jfieldID, val);
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, double val) => JavaVM.SetField (jobject, jfieldID, val);
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => (IntPtr) JavaVM.GetStaticField (jfieldID);
 		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID) => (bool) JavaVM.GetStaticField (jfieldID);
 		public static short GetStaticShortField (IntPtr jclass, IntPtr jfieldID) => (short) JavaVM.GetStaticField (jfieldID);
 		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) => (int) JavaVM.GetStaticField (jfieldID);
-		public static long GetStaticLongField (IntPtr jclass, IntPtr jfieldID) => (long) JavaVM.GetStaticField (jfieldID);
-		public static float GetStaticFloatField (IntPtr jclass, IntPtr jfieldID) => (float) JavaVM.GetStaticField (jfieldID);
-		public static double GetStaticDoubleField (IntPtr jclass, IntPtr jfieldID) => (double) JavaVM.GetStaticField (jfieldID);
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val) => JavaVM.SetStaticField (jfieldID, val);
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, bool val) => JavaVM.SetStaticField (jfieldID, val);
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, short val) => JavaVM.SetStaticField (jfieldID, val);
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, int val) => JavaVM.SetStaticField (jfieldID, val);
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, long val) => JavaVM.SetStaticField (jfieldID, val);
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, float val) => JavaVM.SetStaticField (jfieldID, val);
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, double val) => JavaVM.SetStaticField (jfieldID, val);
 
 		// ---- strings ----
 
@@ -238,16 +212,10 @@ namespace Android.Runtime
 			return JavaVM.New ("[" + type, values.Clone ());
 		}
 
-		public static IntPtr NewArray (bool[] array) => NewPrimitiveArray ("Z", array);
 		public static IntPtr NewArray (byte[] array) => array == null ? IntPtr.Zero : JavaVM.New ("[B", array.Select (b => (sbyte) b).ToArray ());
-		public static IntPtr NewArray (char[] array) => NewPrimitiveArray ("C", array);
-		public static IntPtr NewArray (short[] array) => NewPrimitiveArray ("S", array);
 		public static IntPtr NewArray (int[] array) => NewPrimitiveArray ("I", array);
-		public static IntPtr NewArray (long[] array) => NewPrimitiveArray ("J", array);
-		public static IntPtr NewArray (float[] array) => NewPrimitiveArray ("F", array);
 		public static IntPtr NewArray (double[] array) => NewPrimitiveArray ("D", array);
 		public static IntPtr NewArray (string[] array) => NewArray<string> (array);
-		public static IntPtr NewArray (IJavaObject[] array) => NewArray<IJavaObject> (array);
 
 		public static IntPtr NewArray<T> (T[] array)
 		{
@@ -259,7 +227,6 @@ namespace Android.Runtime
 			return JavaVM.New ("[" + JavaVM.Descriptor (t), array.Select (e => JavaVM.ToJava (e)).ToArray ());
 		}
 
-		public static IntPtr NewObjectArray<T> (params T[] values) => NewArray<T> (values);
 
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
 		{
@@ -308,11 +275,5 @@ namespace Android.Runtime
 			}
 		}
 
-		public static void CopyArray (IntPtr src, Array dest, Type elementType)
-		{
-			var a = (Array) JavaVM.Get (src).Value;
-			for (int i = 0; i < Math.Min (a.Length, dest.Length); i++)
-				dest.SetValue (Element (a.GetValue (i), elementType), i);
-		}
 	}
 }

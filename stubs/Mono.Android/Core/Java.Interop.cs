@@ -68,7 +68,5 @@ namespace System.Runtime.CompilerServices
 	[AttributeUsage (AttributeTargets.All)]
 	public sealed class PreserveAttribute : Attribute
 	{
-		public bool AllMembers;
-		public bool Conditional;
 	}
 }

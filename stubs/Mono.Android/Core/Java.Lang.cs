@@ -82,10 +82,6 @@ namespace Java.Lang
 		/// <summary>The Java name, with dots.</summary>
 		public string Name => JavaVM.ClassName (Handle).Replace ('/', '.');
 
-		public static Class FromType (Type type) => GetObject<Class> (JNIEnv.FindClass (type), JniHandleOwnership.DoNotTransfer);
-
-		public static Class ForName (string className) => GetObject<Class> (JNIEnv.FindClass (className), JniHandleOwnership.DoNotTransfer);
-
 		public override string ToString () => "class " + Name;
 	}
 
@@ -120,7 +116,6 @@ namespace Java.Lang
 	{
 		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Integer (int value) : base (JavaVM.ToJava (value), JniHandleOwnership.TransferLocalRef) { }
-		public static Integer ValueOf (int value) => new Integer (value);
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw=true)]

@@ -31,7 +31,6 @@ namespace Android.Runtime
 		public string Signature { get; }
 		public string Connector { get; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = false, Inherited = false)]
