@@ -1,6 +1,7 @@
 using Android.Runtime;
 using Com.Facebook.React.Bridge;
 using Com.Facebook.React.Bridge.Queue;
+using Com.Facebook.React.Common;
 using Xunit;
 
 namespace RNDroid.Tests
@@ -41,6 +42,15 @@ namespace RNDroid.Tests
 			public void Invoke (params Java.Lang.Object[] args) => Args = args;
 		}
 
+		class DebugExecutor : Java.Lang.Object, IJavaJSExecutor, IJavaJSExecutorFactory
+		{
+			public IJavaJSExecutor Create () => this;
+			public string ExecuteJSCall (string method, string args) => method + args;
+			public void LoadApplicationScript (string url) { }
+			public void SetGlobalVariable (string name, string json) { }
+			public void Close () { }
+		}
+
 		class BundleFromAssets : JSBundleLoader
 		{
 			public override string LoadScript (CatalystInstanceImpl instance) => "index.android.bundle";
@@ -62,6 +72,34 @@ namespace RNDroid.Tests
 		{
 			public string Seen;
 			public void LogMarker (ReactMarkerConstants name, string tag, int instanceKey) => Seen = tag + "#" + instanceKey;
+		}
+
+		class InlineQueue : Java.Lang.Object, IMessageQueueThread
+		{
+			public Java.Lang.IRunnable Queued;
+			public bool IsOnThread => true;
+			public void AssertIsOnThread () { }
+			public void AssertIsOnThread (string message) { }
+			public Java.Util.Concurrent.IFuture CallOnQueue (Java.Util.Concurrent.ICallable callable) => null;
+			public void QuitSynchronous () { }
+			public void RunOnQueue (Java.Lang.IRunnable runnable) => Queued = runnable;
+		}
+
+		class Cleanup : GuardedAsyncTask
+		{
+			public Java.Lang.Object[] Args;
+			public Cleanup (ReactContext context) : base (context) { }
+			protected override void DoInBackgroundGuarded (params Java.Lang.Object[] args) => Args = args;
+			protected override Java.Lang.Object DoInBackground (params Java.Lang.Object[] args) => null;
+		}
+
+		class Lookup : GuardedResultAsyncTask
+		{
+			public Java.Lang.Object Result;
+			public Lookup (ReactContext context) : base (context) { }
+			protected override Java.Lang.Object DoInBackgroundGuarded () => new Java.Lang.String ("found");
+			protected override void OnPostExecuteGuarded (Java.Lang.Object result) => Result = result;
+			protected override Java.Lang.Object DoInBackground (params Java.Lang.Object[] args) => null;
 		}
 
 		class Work : GuardedRunnable
@@ -123,6 +161,21 @@ namespace RNDroid.Tests
 			Assert.Equal (new object [] { "s" }, Assert.Single (JavaSide.Calls ("pushString")).Args);
 			var get = Assert.Single (JavaSide.Calls ("getString"));
 			Assert.Equal ((array.Handle, 0), (get.Receiver, get.Args [0]));
+
+			var (key, one) = (new Java.Lang.String ("k"), new Java.Lang.Integer (1));
+			JavaLibraryCalls.Clear ();
+			var map = JavaOnlyArray.Of (new Java.Lang.String ("a")).GetMap (0);
+			map.GetString ("k");
+			new JsonWriter (JavaSide.New<Java.IO.Writer> ("java/io/StringWriter")).Name ("n").Value (3L);
+			MapBuilder.Of (key, one);
+
+			var of = JavaSide.Calls ("of");
+			Assert.Equal ("a", ((Java.Lang.Object[]) JNIEnv.GetArray ((IntPtr) of [0].Args [0], JniHandleOwnership.DoNotTransfer, typeof (Java.Lang.Object))) [0].ToString ());
+			get = Assert.Single (JavaSide.Calls ("getString"));
+			Assert.Equal ((map.Handle, "k"), (get.Receiver, get.Args [0]));
+			Assert.Equal (new object [] { "n" }, Assert.Single (JavaSide.Calls ("name")).Args);
+			Assert.Equal (new object [] { 3L }, Assert.Single (JavaSide.Calls ("value")).Args);
+			Assert.Equal (new object [] { key.Handle, one.Handle }, of [1].Args);
 		}
 
 		[Fact]
@@ -139,20 +192,28 @@ namespace RNDroid.Tests
 			var handler = new CountingHandler ();
 			var registry = new NativeModuleRegistry (context, new Dictionary<Java.Lang.Class, ModuleHolder> (), new List<ModuleHolder> ());
 			var executor = new JSCJavaScriptExecutorFactory ().Create ();
+			var debugger = new DebugExecutor ();
 			JavaLibraryCalls.Clear ();
+			new ProxyJavaScriptExecutor.Factory (debugger);
+			var fallback = new FallbackJSBundleLoader (new List<JSBundleLoader> { loader });
 
 			var instance = new CatalystInstanceImpl.Builder ()
 				.SetReactQueueConfigurationSpec (ReactQueueConfigurationSpec.CreateDefault ())
 				.SetJSExecutor (executor)
 				.SetRegistry (registry)
-				.SetJSBundleLoader (loader)
+				.SetJSBundleLoader (fallback)
 				.SetNativeModuleCallExceptionHandler (handler)
 				.Build ();
 
 			Assert.NotNull (instance);
 			Assert.Equal (executor.Handle, JavaSide.Calls ("setJSExecutor").Single ().Args [0]);
 			Assert.Equal (registry.Handle, JavaSide.Calls ("setRegistry").Single ().Args [0]);
-			Assert.Equal (loader.Handle, JavaSide.Calls ("setJSBundleLoader").Single ().Args [0]);
+			Assert.Equal (fallback.Handle, JavaSide.Calls ("setJSBundleLoader").Single ().Args [0]);
+			var inits = JavaSide.Calls ("<init>");
+			Assert.Equal (debugger.Handle, inits [0].Args [0]);
+			Assert.Same (loader, Assert.Single (JavaList<JSBundleLoader>.FromJniHandle ((IntPtr) inits [1].Args [0], JniHandleOwnership.DoNotTransfer)));
+			var js = JavaSide.Call<IJavaJSExecutor> (debugger, "create", "()Lcom/facebook/react/bridge/JavaJSExecutor;");
+			Assert.Equal ("flush[]", JavaSide.CallString (js, "executeJSCall", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;", new JValue (JNIEnv.NewString ("flush")), new JValue (JNIEnv.NewString ("[]"))));
 			Assert.Equal (handler.Handle, JavaSide.Calls ("setNativeModuleCallExceptionHandler").Single ().Args [0]);
 			Assert.Equal ("index.android.bundle", JavaSide.CallString (loader, "loadScript", "(Lcom/facebook/react/bridge/CatalystInstanceImpl;)Ljava/lang/String;", new JValue (instance)));
 			var error = JavaSide.New<Java.Lang.Exception> ("java/lang/Exception");
@@ -183,14 +244,28 @@ namespace RNDroid.Tests
 			Assert.Equal ("run#3", markers.Seen);
 
 			var queueErrors = new QueueErrors ();
-			ReactQueueConfigurationImpl.Create (ReactQueueConfigurationSpec.CreateDefault (), queueErrors);
-			var error = JavaSide.New<Java.Lang.Exception> ("java/lang/Exception");
-			JavaCalls ((IntPtr) JavaSide.Calls ("create").Last ().Args [1], "handleException", "(Ljava/lang/Exception;)V", new JValue (error));
-			Assert.Same (error, queueErrors.Last);
-
 			var work = new Work (context);
+			var spec = new ReactQueueConfigurationSpec.Builder ().SetJSQueueThreadSpec (ReactQueueConfigurationSpec.CreateDefault ().JSQueueThreadSpec).Build ();
+			ReactQueueConfigurationImpl.Create (spec, queueErrors).JSQueueThread.RunOnQueue (work);
+			var create = JavaSide.Calls ("create").Last ();
+			Assert.Equal (spec.Handle, create.Args [0]);
+			Assert.Equal (work.Handle, JavaSide.Calls ("runOnQueue").Single ().Args [0]);
+			var error = JavaSide.New<Java.Lang.Exception> ("java/lang/Exception");
+			JavaCalls ((IntPtr) create.Args [1], "handleException", "(Ljava/lang/Exception;)V", new JValue (error));
+			Assert.Same (error, queueErrors.Last);
+			var queue = new InlineQueue ();
+			JavaSide.CallVoid (queue, "runOnQueue", "(Ljava/lang/Runnable;)V", new JValue (work));
+			Assert.Same (work, queue.Queued);
+			Assert.True (JavaSide.CallBoolean (queue, "isOnThread", "()Z"));
+
 			JavaSide.CallVoid (work, "runGuarded", "()V");
 			Assert.Equal (1, work.Runs);
+			var cleanup = new Cleanup (context);
+			JavaSide.CallVoid (cleanup, "doInBackgroundGuarded", "([Ljava/lang/Object;)V", new JValue (JNIEnv.NewArray (new Java.Lang.Object [] { new Java.Lang.String ("x") })));
+			Assert.Equal ("x", cleanup.Args.Single ().ToString ());
+			var lookup = new Lookup (context);
+			JavaSide.CallVoid (lookup, "onPostExecuteGuarded", "(Ljava/lang/Object;)V", new JValue (JavaSide.CallObject (lookup, "doInBackgroundGuarded", "()Ljava/lang/Object;")));
+			Assert.Equal ("found", lookup.Result.ToString ());
 		}
 
 		[Fact]

@@ -476,6 +476,8 @@ namespace RNDroid.Tests
 			var listener = (IntPtr) Assert.Single (JavaSide.Calls ("addTaskEventListener")).Args [0];
 			tasks.StartTask (service.Config);
 			Sent (tasks, "startTask", service.Config);
+			tasks.FinishTask (3);
+			Sent (tasks, "finishTask", 3);
 			JavaCalls (listener, "onHeadlessJsTaskStart", "(I)V", new JValue (3));
 			JavaCalls (listener, "onHeadlessJsTaskFinish", "(I)V", new JValue (3));
 			Assert.Equal (new [] { "start 3", "finish 3" }, seen);

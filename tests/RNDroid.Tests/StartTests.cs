@@ -60,6 +60,8 @@ namespace RNDroid.Tests
 			Assert.Equal (spec, JavaList<ModuleSpec> (JavaSide.CallObject (lazy, "getNativeModules", ContextSig, new JValue (context))).Single ());
 			Assert.Empty (JavaList<ModuleSpec> (JavaSide.CallObject (lazy, "getViewManagers", ContextSig, new JValue (context))));
 			Assert.Equal (lazy.Handle, JavaSide.Calls ("getViewManagers").Single ().Receiver);
+			Assert.NotEqual (IntPtr.Zero, JavaSide.CallObject (lazy, "getReactModuleInfoProvider", "()Lcom/facebook/react/module/model/ReactModuleInfoProvider;"));
+			Assert.Equal (new object [] { lazy.Handle }, JavaSide.Calls ("getReactModuleInfoProviderViaReflection").Single ().Args);
 
 			var instancePackage = new InstancePackage ();
 			var modules = JavaList<INativeModule> (JavaSide.CallObject (instancePackage, "createNativeModules",
@@ -72,7 +74,9 @@ namespace RNDroid.Tests
 		[Fact]
 		public void TheLibrarysPackagesAreMadeInJavaWithWhatTheAppHandsThem ()
 		{
-			var module = new Greeting (Context ());
+			var context = Context ();
+			var module = new Greeting (context);
+			var manager = JavaSide.New<ReactInstanceManager> ("com/facebook/react/ReactInstanceManager");
 			JavaLibraryCalls.Clear ();
 
 			var main = new MainReactPackage ();
@@ -92,6 +96,16 @@ namespace RNDroid.Tests
 			Assert.Equal (new object [] { first.Handle, second.Handle }, args.Take (2));
 			Assert.Same (third, JNIEnv.GetArray<IReactPackage> ((IntPtr) args [2]).Single ());
 			Assert.Equal (new object [] { module.Handle }, made.Single (c => c.Receiver == provider.Handle).Args);
+
+			JavaLibraryCalls.Clear ();
+			main.CreateNativeModules (context);
+			configured.CreateViewManagers (context);
+			composite.CreateNativeModules (context, manager);
+			composite.CreateViewManagers (context);
+			provider.Get ();
+			Assert.Equal (new [] { (main.Handle, "createNativeModules"), (configured.Handle, "createViewManagers"), (composite.Handle, "createNativeModules"), (composite.Handle, "createViewManagers"), (provider.Handle, "get") },
+					JavaLibraryCalls.All.Select (c => (c.Receiver, c.Name)));
+			Assert.Equal (new object [] { context.Handle, manager.Handle }, JavaSide.Calls ("createNativeModules").Last ().Args);
 		}
 
 		[Fact]
@@ -186,7 +200,7 @@ namespace RNDroid.Tests
 		class Lazy : LazyReactPackage {
 			readonly ModuleSpec spec;
 			public Lazy (ModuleSpec spec) { this.spec = spec; }
-			public override Com.Facebook.React.Module.Model.IReactModuleInfoProvider ReactModuleInfoProvider => null;
+			public override Com.Facebook.React.Module.Model.IReactModuleInfoProvider ReactModuleInfoProvider => GetReactModuleInfoProviderViaReflection (this);
 			public override IList<ModuleSpec> GetNativeModules (ReactApplicationContext context) => new List<ModuleSpec> { spec };
 		}
 

@@ -1,13 +1,16 @@
 using Android.Runtime;
 using Bolts;
 using Com.Facebook.Cache.Common;
+using Com.Facebook.Common.Activitylistener;
 using Com.Facebook.Common.Disk;
 using Com.Facebook.Common.File;
+using Com.Facebook.Common.Logging;
 using Com.Facebook.Common.Memory;
 using Com.Facebook.Common.References;
 using Com.Facebook.Common.Time;
 using Com.Facebook.Fbui.Textlayoutbuilder;
 using Com.Facebook.Fbui.Textlayoutbuilder.Glyphwarmer;
+using Com.Facebook.Fbui.Textlayoutbuilder.Util;
 using Com.Facebook.React.Devsupport;
 using Com.Facebook.React.Devsupport.Interfaces;
 using Com.Facebook.React.Packagerconnection;
@@ -25,7 +28,8 @@ namespace RNDroid.Tests
 		/// <summary>Records what Java called on it, for every callback interface of this part.</summary>
 		class Seen : Java.Lang.Object, IDevOptionHandler, IRedBoxHandler, IDevBundleDownloadListener, IPackagerStatusCallback,
 			DevInternalSettings.IListener, DevServerHelper.IPackagerCommandListener, JSCHeapCapture.ICaptureCallback, ITraceListener, ISoFileLoader, ISystemLoadLibraryWrapper,
-			IMemoryTrimmable, IDiskTrimmable, IClock, IFileTreeVisitor, IResourceReleaser, IContinuation, IPooledByteBuffer
+			IMemoryTrimmable, IDiskTrimmable, IClock, IFileTreeVisitor, IResourceReleaser, IContinuation, IPooledByteBuffer,
+			IActivityListener, ILoggingDelegate, ICacheErrorLogger
 		{
 			public readonly List<string> Log = new ();
 			public void OnOptionSelected () => Log.Add ("option");
@@ -62,6 +66,17 @@ namespace RNDroid.Tests
 			public sbyte Read (int offset) => (sbyte) offset;
 			public void Read (int offset, byte[] buffer, int start, int length) { for (int i = 0; i < length; i++) buffer [start + i] = (byte) (offset + i); }
 			public int Size () => 3;
+			public int Priority => 5;
+			public void OnResume (Android.App.Activity activity) => Log.Add ("resume " + (activity != null));
+			public void OnActivityCreate (Android.App.Activity a) { } public void OnDestroy (Android.App.Activity a) { } public void OnPause (Android.App.Activity a) { }
+			public void OnStart (Android.App.Activity a) { } public void OnStop (Android.App.Activity a) { }
+			void ILoggingDelegate.Log (int level, string tag, string message) => Log.Add ($"log {level} {tag} {message}");
+			public bool IsLoggable (int level) => level > 2;
+			public int MinimumLoggingLevel { get; set; }
+			public void D (string t, string m) { } public void D (string t, string m, Java.Lang.Throwable e) { } public void E (string t, string m) { } public void E (string t, string m, Java.Lang.Throwable e) { }
+			public void I (string t, string m) { } public void I (string t, string m, Java.Lang.Throwable e) { } public void V (string t, string m) { } public void V (string t, string m, Java.Lang.Throwable e) { }
+			public void W (string t, string m) { } public void W (string t, string m, Java.Lang.Throwable e) { } public void Wtf (string t, string m) { } public void Wtf (string t, string m, Java.Lang.Throwable e) { }
+			public void LogError (CacheErrorLoggerCacheErrorCategory category, Java.Lang.Class source, string message, Java.Lang.Throwable error) => Log.Add ($"cache {category != null} {message} {error != null}");
 		}
 
 		static IntPtr Arg (string method, int index) => (IntPtr) JavaSide.Calls (method).Last ().Args [index];
@@ -87,6 +102,8 @@ namespace RNDroid.Tests
 			server.OpenPackagerConnection ("client", seen);
 			new JSCHeapCapture (JavaSide.New<Com.Facebook.React.Bridge.ReactApplicationContext> ("com/facebook/react/bridge/ReactApplicationContext")).CaptureHeap ("/data/heap", seen);
 			new DevLoadingViewController (null).ShowMessage ("Loading", 1, 2);
+			var jsStack = new Com.Facebook.React.Bridge.JavaOnlyArray ();
+			Com.Facebook.React.Util.JSStackTrace.Format ("Oops", jsStack);
 
 			var frames = JNIEnv.NewArray (new IJavaObject[] { JavaSide.New<IStackFrame> ("com/facebook/react/devsupport/interfaces/StackFrame") });
 			JavaCalls (redBox, "handleRedbox", "(Ljava/lang/String;[Lcom/facebook/react/devsupport/interfaces/StackFrame;Lcom/facebook/react/devsupport/RedBoxHandler$ErrorType;)V",
@@ -102,11 +119,18 @@ namespace RNDroid.Tests
 			Assert.Equal ("Quiet", JavaSide.Calls ("addCustomDevOption").Last ().Args [0]);
 			Assert.NotEmpty (JavaSide.Calls ("handleException"));
 			Assert.Equal ("Loading", JavaSide.Calls ("showMessage").Last ().Args [0]);
+			Assert.Equal (new object[] { "Oops", jsStack.Handle }, JavaSide.Calls ("format").Last ().Args);
 		}
 
 		class Echo : RequestOnlyHandler
 		{
 			public override void OnRequest (Java.Lang.Object request, IResponder responder) => responder.Respond (request);
+		}
+
+		class Emulator : PackagerConnectionSettings
+		{
+			public Emulator () : base (null) { }
+			public override string DebugServerHost => "10.0.2.2:8081";
 		}
 
 		[Fact]
@@ -116,8 +140,13 @@ namespace RNDroid.Tests
 			var request = JNIEnv.NewString ("ping");
 			JavaSide.CallVoid (handler, "onRequest", "(Ljava/lang/Object;Lcom/facebook/react/packagerconnection/Responder;)V",
 				new JValue (request), New ("com/facebook/react/packagerconnection/Responder"));
+			var profiler = new SamplingProfilerPackagerMethod (7);
+			profiler.OnRequest (null, JavaSide.New<IResponder> ("com/facebook/react/packagerconnection/Responder"));
 
 			Assert.Equal (request, (IntPtr) JavaSide.Calls ("respond").Last ().Args [0]);
+			Assert.Equal (7L, JavaSide.Calls ("<init>").Last (c => c.ClassName.EndsWith ("SamplingProfilerPackagerMethod")).Args [0]);
+			Assert.Equal (profiler.Handle, JavaSide.Calls ("onRequest").Last ().Receiver);
+			Assert.Equal ("10.0.2.2:8081", JavaSide.CallString (new Emulator (), "getDebugServerHost", "()Ljava/lang/String;"));
 		}
 
 		class Warmer : GlyphWarmerImpl
@@ -135,18 +164,25 @@ namespace RNDroid.Tests
 			JavaCalls (seen.Handle, "load", "(Ljava/lang/String;I)V", new JValue (JNIEnv.NewString ("libx.so")), new JValue (1));
 			JavaCalls (seen.Handle, "loadLibrary", "(Ljava/lang/String;)V", new JValue (JNIEnv.NewString ("y")));
 			SystraceMessage.BeginSection (Systrace.TraceTagReactJavaBridge, "batch").Arg ("size", 3).Flush ();
+			Systrace.BeginSection (Systrace.TraceTagReactView, "measure");
+			Systrace.EndSection (Systrace.TraceTagReactView);
 			Com.Facebook.Quicklog.QuickPerformanceLoggerProvider.QPLInstance.MarkerStart (7);
 			var warmer = new Warmer ();
 			JavaSide.CallVoid (warmer, "warmLayout", "(Landroid/text/Layout;)V", New ("android/text/Layout"));
 			ResourceTextLayoutHelper.SetTextAppearance (JavaSide.New<TextLayoutBuilder> ("com/facebook/fbui/textlayoutbuilder/TextLayoutBuilder"), null, 5);
+			var layout = JavaSide.New<Android.Text.Layout> ("android/text/Layout");
+			LayoutMeasureUtil.GetHeight (layout);
 
 			Assert.Equal (new [] { "trace", "load libx.so 1", "library y" }, seen.Log);
 			Assert.Equal (3, JavaSide.Calls ("arg").Last ().Args [1]);
 			Assert.NotEmpty (JavaSide.Calls ("flush"));
+			Assert.Equal ("measure", JavaSide.Calls ("beginSection").Last ().Args [1]);
+			Assert.NotEmpty (JavaSide.Calls ("endSection"));
 			Assert.Equal (7, JavaSide.Calls ("markerStart").Last ().Args [0]);
 			Assert.Equal (1, warmer.Warmed);
 			Assert.NotEmpty (JavaSide.Calls ("warmLayout"));
 			Assert.Equal (5, JavaSide.Calls ("setTextAppearance").Last ().Args [2]);
+			Assert.Equal (layout.Handle, JavaSide.Calls ("getHeight").Last ().Args [0]);
 		}
 
 		[Fact]
@@ -157,10 +193,16 @@ namespace RNDroid.Tests
 			JavaCalls (seen.Handle, "trimToMinimum", "()V");
 			JavaCalls (seen.Handle, "visitFile", "(Ljava/io/File;)V", New ("java/io/File"));
 			JavaCalls (seen.Handle, "release", "(Ljava/lang/Object;)V", New ("java/lang/Object"));
+			JavaCalls (seen.Handle, "onResume", "(Landroid/app/Activity;)V", New ("android/app/Activity"));
+			JavaCalls (seen.Handle, "log", "(ILjava/lang/String;Ljava/lang/String;)V", new JValue (4), new JValue (JNIEnv.NewString ("Cache")), new JValue (JNIEnv.NewString ("miss")));
+			JavaCalls (seen.Handle, "logError", "(Lcom/facebook/cache/common/CacheErrorLogger$CacheErrorCategory;Ljava/lang/Class;Ljava/lang/String;Ljava/lang/Throwable;)V",
+				New ("com/facebook/cache/common/CacheErrorLogger$CacheErrorCategory"), new JValue (JNIEnv.FindClass ("java/lang/String")), new JValue (JNIEnv.NewString ("full")), New ("java/lang/Throwable"));
+			Assert.Equal (5, JNIEnv.CallIntMethod (seen.Handle, JavaSide.Method (seen.Handle, "getPriority", "()I")));
+			Assert.True (JNIEnv.CallBooleanMethod (seen.Handle, JavaSide.Method (seen.Handle, "isLoggable", "(I)Z"), new JValue (3)));
 			Assert.Equal (42, JNIEnv.CallLongMethod (seen.Handle, JavaSide.Method (seen.Handle, "now", "()J")));
 			var result = JNIEnv.CallObjectMethod (seen.Handle, JavaSide.Method (seen.Handle, "then", "(Lbolts/Task;)Ljava/lang/Object;"), New ("bolts/Task"));
 			Assert.Equal (1, Java.Lang.Object.GetObject<Java.Lang.Integer> (result, JniHandleOwnership.DoNotTransfer).IntValue ());
-			Assert.Equal (new [] { "trim True", "disk", "file True", "release True" }, seen.Log);
+			Assert.Equal (new [] { "trim True", "disk", "file True", "release True", "resume True", "log 4 Cache miss", "cache True full True" }, seen.Log);
 
 			JavaSide.New<ICacheKey> ("com/facebook/cache/common/CacheKey").ContainsUri (null);
 			JavaSide.New<ICacheEventListener> ("com/facebook/cache/common/CacheEventListener").OnHit (JavaSide.New<ICacheEvent> ("com/facebook/cache/common/CacheEvent"));

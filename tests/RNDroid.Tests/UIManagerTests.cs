@@ -50,6 +50,15 @@ namespace RNDroid.Tests
 				new Dictionary<string, Java.Lang.Object> { ["size"] = new Java.Lang.Integer (24) };
 		}
 
+		class ShelfManager : ViewGroupManager
+		{
+			public float Opacity;
+			public override string Name => "Shelf";
+			protected override Java.Lang.Object CreateViewInstance (ThemedReactContext context) => Made<ReactViewGroup> ("com/facebook/react/views/view/ReactViewGroup");
+			public override int GetChildCount (Java.Lang.Object parent) => 2;
+			public override void SetOpacity (Java.Lang.Object view, float opacity) => Opacity = opacity;
+		}
+
 		class BadgeNode : LayoutShadowNode, IYogaMeasureFunction
 		{
 			public BadgeNode () => SetMeasureFunction (this);
@@ -64,6 +73,25 @@ namespace RNDroid.Tests
 			public void Execute (NativeViewHierarchyManager manager) => Seen = manager;
 		}
 
+		class Operation : Java.Lang.Object, UIViewOperationQueue.IUIOperation
+		{
+			public bool Ran;
+			public void Execute () => Ran = true;
+		}
+
+		class Queue : UIViewOperationQueue
+		{
+			public Queue (ReactApplicationContext context, NativeViewHierarchyManager hierarchy) : base (context, hierarchy, 8) { }
+			public void Enqueue (IUIOperation operation) => EnqueueUIOperation (operation);
+		}
+
+		class Finder : Java.Lang.Object, Com.Facebook.React.Uimanager.Util.ReactFindViewUtil.IOnViewFoundListener
+		{
+			public Android.Views.View Found;
+			public string NativeId => "badge";
+			public void OnViewFound (Android.Views.View view) => Found = view;
+		}
+
 		class Provider : UIImplementationProvider
 		{
 			public UIImplementation Made;
@@ -75,6 +103,7 @@ namespace RNDroid.Tests
 		{
 			public TapEvent (int viewTag) : base (viewTag) { }
 			public override string EventName => "topTap";
+			public override bool CanCoalesce () => false;
 			public override void Dispatch (IRCTEventEmitter emitter) => emitter.ReceiveEvent (7, EventName, null);
 		}
 
@@ -112,6 +141,16 @@ namespace RNDroid.Tests
 			var group = Made<IReactPropGroup> ("com/facebook/react/uimanager/annotations/ReactPropGroup");
 			Assert.Empty (group.Names ());
 			Assert.Equal (group.Handle, JavaSide.Calls ("names").Last ().Receiver);
+			var prop = Made<IReactProp> ("com/facebook/react/uimanager/annotations/ReactProp");
+			Assert.Equal (0, prop.DefaultInt ());
+			Assert.Equal (prop.Handle, JavaSide.Calls ("defaultInt").Last ().Receiver);
+
+			// A C# view group manager: Java asks it for children and sets a prop through its setter.
+			var shelf = new ShelfManager ();
+			var parent = Made<ReactViewGroup> ("com/facebook/react/views/view/ReactViewGroup");
+			Assert.Equal (2, JNIEnv.CallIntMethod (shelf.Handle, JavaSide.Method (shelf.Handle, "getChildCount", "(Landroid/view/ViewGroup;)I"), new JValue (parent)));
+			JavaSide.CallVoid (shelf, "setOpacity", "(Landroid/view/View;F)V", new JValue (parent), new JValue (0.5f));
+			Assert.Equal (0.5f, shelf.Opacity);
 
 			// The shadow node hands itself to Yoga as the measure function, and Yoga measures it.
 			var node = new BadgeNode ();
@@ -153,6 +192,28 @@ namespace RNDroid.Tests
 			JavaCalls (LastArg ("addUIBlock"), "execute", "(Lcom/facebook/react/uimanager/NativeViewHierarchyManager;)V", new JValue (hierarchy));
 			Assert.Same (hierarchy, block.Seen);
 
+			// A queue subclass enqueues a C# operation, which Java executes; the optimizer and the helpers reach Java.
+			var operation = new Operation ();
+			new Queue (context, hierarchy).Enqueue (operation);
+			JavaCalls (LastArg ("enqueueUIOperation"), "execute", "()V");
+			Assert.True (operation.Ran);
+			var optimizer = Made<NativeViewHierarchyOptimizer> ("com/facebook/react/uimanager/NativeViewHierarchyOptimizer");
+			optimizer.HandleUpdateView (new BadgeNode (), "Badge", Made<ReactStylesDiffMap> ("com/facebook/react/uimanager/ReactStylesDiffMap"));
+			Assert.Equal ("Badge", JavaSide.Calls ("handleUpdateView").Last ().Args [1]);
+			var metrics = Made<Android.Util.DisplayMetrics> ("android/util/DisplayMetrics");
+			DisplayMetricsHolder.ScreenDisplayMetrics = metrics;
+			Assert.Equal (metrics.Handle, LastArg ("setScreenDisplayMetrics"));
+			var matrix = new double[] { 1, 2 };
+			MatrixMathHelper.ApplyTranslate2D (matrix, 3, 4);
+			var translated = JavaSide.Calls ("applyTranslate2D").Last ().Args;
+			Assert.Equal (new object[] { matrix, 3.0, 4.0 }, new object[] { JNIEnv.GetArray<double> ((IntPtr) translated [0]), translated [1], translated [2] });
+			var finder = new Finder ();
+			Com.Facebook.React.Uimanager.Util.ReactFindViewUtil.AddViewListener (finder);
+			var found = LastArg ("addViewListener");
+			Assert.Equal ("badge", JNIEnv.GetString (JNIEnv.CallObjectMethod (found, JavaSide.Method (found, "getNativeId", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef));
+			JavaCalls (found, "onViewFound", "(Landroid/view/View;)V", new JValue (root));
+			Assert.Same (root, finder.Found);
+
 			// Listener events: Java calls the one listener installed for them.
 			var seen = new List<string> ();
 			module.ViewHierarchyUpdateEnqueued += (s, e) => seen.Add ("enqueued");
@@ -179,6 +240,7 @@ namespace RNDroid.Tests
 			Assert.Equal (tap.Handle, LastArg ("dispatchEvent"));
 			Assert.Equal ("topTap", JavaSide.CallString (tap, "getEventName", "()Ljava/lang/String;"));
 			JavaSide.CallVoid (tap, "dispatch", DispatchSig, new JValue (emitter));
+			Assert.False (JavaSide.CallBoolean (tap, "canCoalesce", "()Z"));
 
 			// The built-in events reach the same emitter through Java.
 			var size = new ContentSizeChangeEvent (7, 100, 40);
@@ -222,6 +284,11 @@ namespace RNDroid.Tests
 
 			var value = new YogaValue (50f, YogaUnit.Percent);
 			Assert.Equal (50f, JavaSide.Calls ("<init>").Last ().Args [0]);
+			value.Value = 25f;
+			value.Unit = YogaUnit.Point;
+			Assert.Equal ((25f, YogaUnit.Point.Handle), (value.Value, value.Unit.Handle));
+			YogaValue.Parse ("50%");
+			Assert.Equal ("50%", JavaSide.Calls ("parse").Last ().Args [0]);
 			Assert.NotNull (YogaUnit.FromInt (2));
 			Assert.Equal (2, JavaSide.Calls ("fromInt").Last ().Args [0]);
 			Assert.Equal (0, YogaAlign.FromInt (0).IntValue ());

@@ -189,6 +189,8 @@ namespace RNDroid.Tests
 			Assert.Equal ("com.facebook.react.bridge.WritableMap", JNIEnv.GetClassNameFromInstance (map));
 		}
 
+		static readonly IWritableMap EventData = JavaSide.New<IWritableMap> ("com/facebook/react/bridge/WritableNativeMap");
+
 		public static TheoryData<Func<Event>, string, object[]> Events => new () {
 			{ () => new ReactSliderEvent (5, 0.5, true), "slider/ReactSliderEvent", new object[] { 5, 0.5, true } },
 			{ () => new ReactTextChangedEvent (5, "hi", 2), "textinput/ReactTextChangedEvent", new object[] { 5, "hi", 2 } },
@@ -196,6 +198,11 @@ namespace RNDroid.Tests
 			{ () => new TopMessageEvent (5, "ping"), "webview/events/TopMessageEvent", new object[] { 5, "ping" } },
 			{ () => new DrawerSlideEvent (5, 0.75f), "drawer/events/DrawerSlideEvent", new object[] { 5, 0.75f } },
 			{ () => new DrawerStateChangedEvent (5, 1), "drawer/events/DrawerStateChangedEvent", new object[] { 5, 1 } },
+			{ () => new DrawerOpenedEvent (5), "drawer/events/DrawerOpenedEvent", new object[] { 5 } },
+			{ () => new DrawerClosedEvent (5), "drawer/events/DrawerClosedEvent", new object[] { 5 } },
+			{ () => new TopLoadingStartEvent (5, EventData), "webview/events/TopLoadingStartEvent", new object[] { 5, EventData.Handle } },
+			{ () => new TopLoadingFinishEvent (5, EventData), "webview/events/TopLoadingFinishEvent", new object[] { 5, EventData.Handle } },
+			{ () => new TopLoadingErrorEvent (5, EventData), "webview/events/TopLoadingErrorEvent", new object[] { 5, EventData.Handle } },
 		};
 
 		[Theory]
@@ -216,8 +223,11 @@ namespace RNDroid.Tests
 		[Fact]
 		public void ScrollEventsHelpersAndCommandsReachTheLibrary ()
 		{
-			var manager = new AppScroll (new Fps ());
+			var fps = new Fps ();
+			var manager = new AppScroll (fps);
 			var view = JavaSide.New<ReactScrollView> ("com/facebook/react/views/scroll/ReactScrollView");
+			var touch = JavaSide.New<Android.Views.MotionEvent> ("android/view/MotionEvent");
+			var velocity = new VelocityHelper ();
 			var args = new JavaOnlyArray ();
 			var type = ScrollEventType.Scroll;
 			JavaLibraryCalls.Clear ();
@@ -225,16 +235,26 @@ namespace RNDroid.Tests
 			ScrollEvent.Obtain (9, type, 1, 2, 0.5f, 0.25f, 30, 40, 10, 20);
 			ReactScrollViewHelper.EmitScrollEvent (view, 3f, 4f);
 			ReactScrollViewCommandHelper.ReceiveCommand (manager, view, ReactScrollViewCommandHelper.CommandScrollToEnd, args);
+			velocity.CalculateVelocity (touch);
+			var horizontal = new ReactHorizontalScrollView (Context (), fps);
 
 			Assert.Equal (new object[] { 9, type.Handle, 1, 2, 0.5f, 0.25f, 30, 40, 10, 20 }, Last ("obtain").Args);
 			Assert.Equal (new object[] { view.Handle, 3f, 4f }, Last ("emitScrollEvent").Args);
 			Assert.Equal (new object[] { manager.Handle, view.Handle, 2, args.Handle }, Last ("receiveCommand").Args);
+			Assert.Equal ((velocity.Handle, touch.Handle), (Last ("calculateVelocity").Receiver, Last ("calculateVelocity").Args [0]));
+			Assert.Equal (fps.Handle, JavaSide.Calls ("<init>").Single (c => c.Receiver == horizontal.Handle).Args [1]);
 		}
 
 		class InlineImage : ReactTextInlineImageShadowNode
 		{
 			public readonly TextInlineImageSpan Span = JavaSide.New<TextInlineImageSpan> ("com/facebook/react/views/text/TextInlineImageSpan");
 			public override TextInlineImageSpan BuildInlineImageSpan () => Span;
+		}
+
+		class Tag : ReactTagSpan
+		{
+			public Tag () : base (4) { }
+			public override int ReactTag => base.ReactTag + 1;
 		}
 
 		[Fact]
@@ -255,6 +275,17 @@ namespace RNDroid.Tests
 			Assert.Equal (javaImage.Handle, Last ("buildInlineImageSpan").Receiver);
 			ReactFontManager.Instance.SetTypeface ("Roboto", 2, typeface);
 			Assert.Equal (new object[] { "Roboto", 2, typeface.Handle }, Last ("setTypeface").Args);
+
+			var tag = new Tag ();
+			Assert.Equal (1, JNIEnv.CallIntMethod (tag.Handle, JavaSide.Method (tag.Handle, "getReactTag", "()I")));
+			Assert.Equal (new object[] { 4 }, JavaSide.Calls ("<init>").Single (c => c.Receiver == tag.Handle).Args);
+			Assert.Equal ("com/facebook/react/views/text/ReactTagSpan", Last ("getReactTag").ClassName);
+		}
+
+		class Shape : ARTShapeShadowNode
+		{
+			public float Opacity;
+			public override void Draw (Android.Graphics.Canvas canvas, Android.Graphics.Paint paint, float opacity) { Opacity = opacity; base.Draw (canvas, paint, opacity); }
 		}
 
 		[Fact]
@@ -274,6 +305,10 @@ namespace RNDroid.Tests
 			var surface = new ARTSurfaceView (context);
 			new ARTShapeShadowNode ().SetStrokeWidth (2f);
 			new ARTTextShadowNode ().SetAlignment (1);
+			var shape = new Shape ();
+			var canvas = JNIEnv.AllocObject ("android/graphics/Canvas");
+			var paint = JNIEnv.AllocObject ("android/graphics/Paint");
+			JavaSide.CallVoid (shape, "draw", "(Landroid/graphics/Canvas;Landroid/graphics/Paint;F)V", new JValue (canvas), new JValue (paint), J (0.5f));
 			Assert.IsType<ARTShapeViewManager> (shapes);
 			Assert.IsType<Java.Lang.Class> (shapes.ShadowNodeClass);
 			((IYogaMeasureFunction) slider).Measure (node, 100f, exactly, 40f, exactly);
@@ -283,6 +318,9 @@ namespace RNDroid.Tests
 			Assert.Equal (new object[] { context.Handle }, JavaSide.Calls ("<init>").Single (c => c.Receiver == surface.Handle).Args);
 			Assert.Equal (new object[] { 2f }, Last ("setStrokeWidth").Args);
 			Assert.Equal (new object[] { 1 }, Last ("setAlignment").Args);
+			Assert.Equal (0.5f, shape.Opacity);
+			Assert.Equal (("com/facebook/react/views/art/ARTShapeShadowNode", shape.Handle), (Last ("draw").ClassName, Last ("draw").Receiver));
+			Assert.Equal (new object[] { canvas, paint, 0.5f }, Last ("draw").Args);
 			Assert.Equal (("com/facebook/react/views/art/ARTRenderableViewManager", shapes.Handle), (Last ("getShadowNodeClass").ClassName, Last ("getShadowNodeClass").Receiver));
 			Assert.Equal (new object[] { node.Handle, 100f, exactly.Handle, 40f, exactly.Handle }, Last ("measure").Args);
 		}
@@ -296,6 +334,15 @@ namespace RNDroid.Tests
 			public Android.Graphics.Rect MeasureWithCommands () => Bounds;
 		}
 
+		// The app's own text node, made by Java through its (handle, ownership) constructor.
+		class TextNode : FlatTextShadowNode
+		{
+			public Android.Text.SpannableStringBuilder Collected;
+			public TextNode () : base (JNIEnv.AllocObject ("com/facebook/react/flat/FlatTextShadowNode"), JniHandleOwnership.TransferLocalRef) { }
+			protected override void PerformCollectText (Android.Text.SpannableStringBuilder text) { Collected = text; NotifyChanged (true); }
+			protected override void PerformApplySpans (Android.Text.SpannableStringBuilder text, int start, int end, bool last) { }
+		}
+
 		[Fact]
 		public void TheFlatUIIsMadeInJavaAndReachesTheAppsResolver ()
 		{
@@ -307,12 +354,14 @@ namespace RNDroid.Tests
 			var resolver = new Resolver ();
 			JavaLibraryCalls.Clear ();
 
-			new FlatUIImplementationProvider (true);
+			var provider = new FlatUIImplementationProvider (true);
 			var ui = FlatUIImplementation.CreateInstance (context, new List<ViewManager> { flat }, dispatcher, true, 8);
 			flat.UpdateExtraData (resolver.View, span);
 			span.UpdateMeasureState (paint);
 
 			Assert.Equal (new object[] { true }, Assert.Single (JavaSide.Calls ("<init>")).Args);
+			provider.CreateUIImplementation (context, new List<ViewManager> { flat }, dispatcher, 8);
+			Assert.Equal ((provider.Handle, 8), (Last ("createUIImplementation").Receiver, Last ("createUIImplementation").Args [3]));
 			var create = Last ("createInstance");
 			Assert.IsType<FlatUIImplementation> (ui);
 			Assert.Equal (new object[] { context.Handle, dispatcher.Handle, true, 8 }, create.Args.Where ((a, i) => i != 1));
@@ -322,6 +371,12 @@ namespace RNDroid.Tests
 			Assert.Equal (resolver.View.Handle, JavaSide.CallObject (resolver, "getView", "(I)Landroid/view/View;", J (7)));
 			Assert.Equal (7, resolver.Asked);
 			Assert.Equal (resolver.Bounds.Handle, JavaSide.CallObject (resolver, "measureWithCommands", "()Landroid/graphics/Rect;"));
+
+			var node = new TextNode ();
+			var text = JNIEnv.AllocObject ("android/text/SpannableStringBuilder");
+			JavaSide.CallVoid (node, "performCollectText", "(Landroid/text/SpannableStringBuilder;)V", new JValue (text));
+			Assert.Equal (text, node.Collected.Handle);
+			Assert.Equal (("com/facebook/react/flat/FlatTextShadowNode", true), (Last ("notifyChanged").ClassName, Last ("notifyChanged").Args [0]));
 		}
 
 		[Fact]
