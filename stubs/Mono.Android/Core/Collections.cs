@@ -16,7 +16,10 @@ namespace Android.Runtime
 		internal List<IntPtr> Items => (List<IntPtr>) JavaVM.Get (Handle).Value;
 		internal virtual Type ElementType => typeof (object);
 
-		public static IntPtr ToLocalJniHandle (IList items)
+		public static IntPtr ToLocalJniHandle (IList items) => ToHandle (items);
+
+		/// <summary>The Java list of a .NET sequence: its own if it is one, else a new one.</summary>
+		internal static IntPtr ToHandle (IEnumerable items)
 		{
 			if (items == null)
 				return IntPtr.Zero;
@@ -61,14 +64,7 @@ namespace Android.Runtime
 
 		internal override Type ElementType => typeof (T);
 
-		public static IntPtr ToLocalJniHandle (IList<T> items)
-		{
-			if (items == null)
-				return IntPtr.Zero;
-			if (items is JavaList j)
-				return j.Handle;
-			return JavaVM.New (JavaVM.ListClass, items.Select (e => JavaVM.ToJava (e)).ToList ());
-		}
+		public static IntPtr ToLocalJniHandle (IList<T> items) => ToHandle (items);
 
 		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
@@ -93,14 +89,7 @@ namespace Android.Runtime
 	{
 		public JavaCollection (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public static new IntPtr ToLocalJniHandle (ICollection<T> items)
-		{
-			if (items == null)
-				return IntPtr.Zero;
-			if (items is JavaList j)
-				return j.Handle;
-			return JavaVM.New (JavaVM.ListClass, items.Select (e => JavaVM.ToJava (e)).ToList ());
-		}
+		public static new IntPtr ToLocalJniHandle (ICollection<T> items) => ToHandle (items);
 
 		public static new ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
