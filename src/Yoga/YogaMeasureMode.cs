@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Facebook.Yoga {
 
 	/// <summary>
-	/// Binds the Java enum of the width and height modes that Yoga passes to a measure function.
+	/// Binds the Java enum of the width and height modes that the layout engine passes to a measure function.
 	/// The binding only passes its constants through JNI.
 	/// </summary>
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.yoga']/class[@name='YogaMeasureMode']"

@@ -4,8 +4,8 @@ using Android.Runtime;
 namespace Com.Facebook.Yoga {
 
 	/// <summary>
-	/// A node of the Yoga layout tree, as Yoga hands it to measure and baseline functions. The
-	/// binding only passes it through JNI.
+	/// A node of the layout tree, as the layout engine hands it to measure and baseline functions.
+	/// The binding only passes it through JNI.
 	/// </summary>
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.yoga']/class[@name='YogaNode']"
 	[global::Android.Runtime.Register ("com/facebook/yoga/YogaNode", DoNotGenerateAcw=true)]

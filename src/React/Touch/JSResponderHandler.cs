@@ -197,81 +197,82 @@ namespace Com.Facebook.React.Touch
         }
     }
 
-	/// <summary>
-	/// Wraps a Java OnInterceptTouchEventListener that has no managed peer. Its handlers let Java reach a managed
-	/// implementation of the interface.
-	/// </summary>
-	[global::Android.Runtime.Register ("com/facebook/react/touch/OnInterceptTouchEventListener", DoNotGenerateAcw=true)]
-	internal class IOnInterceptTouchEventListenerInvoker : global::Java.Lang.Object, global::Com.Facebook.React.Touch.IOnInterceptTouchEventListener {
+    /// <summary>
+    /// Wraps a Java OnInterceptTouchEventListener that has no managed peer. Its handlers let Java reach a managed
+    /// implementation of the interface.
+    /// </summary>
+    [global::Android.Runtime.Register("com/facebook/react/touch/OnInterceptTouchEventListener", DoNotGenerateAcw = true)]
+    internal class IOnInterceptTouchEventListenerInvoker : global::Java.Lang.Object, global::Com.Facebook.React.Touch.IOnInterceptTouchEventListener
+    {
+        static IntPtr java_class_ref = JNIEnv.FindClass("com/facebook/react/touch/OnInterceptTouchEventListener");
 
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/facebook/react/touch/OnInterceptTouchEventListener");
+        IntPtr class_ref;
 
-		IntPtr class_ref;
+        protected override IntPtr ThresholdClass
+        {
+            get { return class_ref; }
+        }
 
-		protected override IntPtr ThresholdClass {
-			get { return class_ref; }
-		}
+        protected override global::System.Type ThresholdType
+        {
+            get { return typeof(IOnInterceptTouchEventListenerInvoker); }
+        }
 
-		protected override global::System.Type ThresholdType {
-			get { return typeof (IOnInterceptTouchEventListenerInvoker); }
-		}
+        public static global::Com.Facebook.React.Touch.IOnInterceptTouchEventListener GetObject(IntPtr handle, JniHandleOwnership transfer)
+        {
+            return global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Touch.IOnInterceptTouchEventListener>(handle, transfer);
+        }
 
-		public static global::Com.Facebook.React.Touch.IOnInterceptTouchEventListener GetObject (IntPtr handle, JniHandleOwnership transfer)
-		{
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Touch.IOnInterceptTouchEventListener> (handle, transfer);
-		}
+        static IntPtr Validate(IntPtr handle)
+        {
+            if (!JNIEnv.IsInstanceOf(handle, java_class_ref))
+                throw new InvalidCastException(string.Format("Unable to convert instance of type '{0}' to type '{1}'.",
+                        JNIEnv.GetClassNameFromInstance(handle), "com.facebook.react.touch.OnInterceptTouchEventListener"));
+            return handle;
+        }
 
-		static IntPtr Validate (IntPtr handle)
-		{
-			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-						JNIEnv.GetClassNameFromInstance (handle), "com.facebook.react.touch.OnInterceptTouchEventListener"));
-			return handle;
-		}
+        protected override void Dispose(bool disposing)
+        {
+            if (this.class_ref != IntPtr.Zero)
+                JNIEnv.DeleteGlobalRef(this.class_ref);
+            this.class_ref = IntPtr.Zero;
+            base.Dispose(disposing);
+        }
 
-		protected override void Dispose (bool disposing)
-		{
-			if (this.class_ref != IntPtr.Zero)
-				JNIEnv.DeleteGlobalRef (this.class_ref);
-			this.class_ref = IntPtr.Zero;
-			base.Dispose (disposing);
-		}
+        public IOnInterceptTouchEventListenerInvoker(IntPtr handle, JniHandleOwnership transfer) : base(Validate(handle), transfer)
+        {
+            IntPtr local_ref = JNIEnv.GetObjectClass(Handle);
+            this.class_ref = JNIEnv.NewGlobalRef(local_ref);
+            JNIEnv.DeleteLocalRef(local_ref);
+        }
 
-		public IOnInterceptTouchEventListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
-		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
-			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
-			JNIEnv.DeleteLocalRef (local_ref);
-		}
-
-		static Delegate cb_onInterceptTouchEvent_Landroid_view_ViewGroup_Landroid_view_MotionEvent_;
+        static Delegate cb_onInterceptTouchEvent_Landroid_view_ViewGroup_Landroid_view_MotionEvent_;
 #pragma warning disable 0169
-		static Delegate GetOnInterceptTouchEvent_Landroid_view_ViewGroup_Landroid_view_MotionEvent_Handler ()
-		{
-			if (cb_onInterceptTouchEvent_Landroid_view_ViewGroup_Landroid_view_MotionEvent_ == null)
-				cb_onInterceptTouchEvent_Landroid_view_ViewGroup_Landroid_view_MotionEvent_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, bool>) n_OnInterceptTouchEvent_Landroid_view_ViewGroup_Landroid_view_MotionEvent_);
-			return cb_onInterceptTouchEvent_Landroid_view_ViewGroup_Landroid_view_MotionEvent_;
-		}
+        static Delegate GetOnInterceptTouchEvent_Landroid_view_ViewGroup_Landroid_view_MotionEvent_Handler()
+        {
+            if (cb_onInterceptTouchEvent_Landroid_view_ViewGroup_Landroid_view_MotionEvent_ == null)
+                cb_onInterceptTouchEvent_Landroid_view_ViewGroup_Landroid_view_MotionEvent_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr, bool>)n_OnInterceptTouchEvent_Landroid_view_ViewGroup_Landroid_view_MotionEvent_);
+            return cb_onInterceptTouchEvent_Landroid_view_ViewGroup_Landroid_view_MotionEvent_;
+        }
 
-		static bool n_OnInterceptTouchEvent_Landroid_view_ViewGroup_Landroid_view_MotionEvent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
-		{
-			global::Com.Facebook.React.Touch.IOnInterceptTouchEventListener __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Touch.IOnInterceptTouchEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Views.ViewGroup p0 = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Android.Views.MotionEvent p1 = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_p1, JniHandleOwnership.DoNotTransfer);
-			return __this.OnInterceptTouchEvent (p0, p1);
-		}
+        static bool n_OnInterceptTouchEvent_Landroid_view_ViewGroup_Landroid_view_MotionEvent_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+        {
+            global::Com.Facebook.React.Touch.IOnInterceptTouchEventListener __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Touch.IOnInterceptTouchEventListener>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            global::Android.Views.ViewGroup p0 = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup>(native_p0, JniHandleOwnership.DoNotTransfer);
+            global::Android.Views.MotionEvent p1 = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent>(native_p1, JniHandleOwnership.DoNotTransfer);
+            return __this.OnInterceptTouchEvent(p0, p1);
+        }
 #pragma warning restore 0169
 
-		IntPtr id_onInterceptTouchEvent_Landroid_view_ViewGroup_Landroid_view_MotionEvent_;
-		public unsafe bool OnInterceptTouchEvent (global::Android.Views.ViewGroup p0, global::Android.Views.MotionEvent p1)
-		{
-			if (id_onInterceptTouchEvent_Landroid_view_ViewGroup_Landroid_view_MotionEvent_ == IntPtr.Zero)
-				id_onInterceptTouchEvent_Landroid_view_ViewGroup_Landroid_view_MotionEvent_ = JNIEnv.GetMethodID (class_ref, "onInterceptTouchEvent", "(Landroid/view/ViewGroup;Landroid/view/MotionEvent;)Z");
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (p1);
-			return JNIEnv.CallBooleanMethod (Handle, id_onInterceptTouchEvent_Landroid_view_ViewGroup_Landroid_view_MotionEvent_, __args);
-		}
-
-	}
+        IntPtr id_onInterceptTouchEvent_Landroid_view_ViewGroup_Landroid_view_MotionEvent_;
+        public unsafe bool OnInterceptTouchEvent(global::Android.Views.ViewGroup p0, global::Android.Views.MotionEvent p1)
+        {
+            if (id_onInterceptTouchEvent_Landroid_view_ViewGroup_Landroid_view_MotionEvent_ == IntPtr.Zero)
+                id_onInterceptTouchEvent_Landroid_view_ViewGroup_Landroid_view_MotionEvent_ = JNIEnv.GetMethodID(class_ref, "onInterceptTouchEvent", "(Landroid/view/ViewGroup;Landroid/view/MotionEvent;)Z");
+            JValue* __args = stackalloc JValue[2];
+            __args[0] = new JValue(p0);
+            __args[1] = new JValue(p1);
+            return JNIEnv.CallBooleanMethod(Handle, id_onInterceptTouchEvent_Landroid_view_ViewGroup_Landroid_view_MotionEvent_, __args);
+        }
+    }
 }
