@@ -7,8 +7,8 @@ namespace Square.OkIO
 {
 	[Register ("okio/ByteString", DoNotGenerateAcw=true)]
 	public class ByteString : global::Java.Lang.Object {
-		internal static new IntPtr java_class_handle;
-		internal static new IntPtr class_ref {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
 			get { return JNIEnv.FindClass ("okio/ByteString", ref java_class_handle); }
 		}
 

@@ -8,7 +8,7 @@ using Android.Runtime;
 namespace Android.App
 {
 	[Register ("android/app/Activity", DoNotGenerateAcw=true)]
-	public class Activity : global::Android.Views.ContextThemeWrapper {
+	public class Activity : global::Android.Content.ContextWrapper {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get { return JNIEnv.FindClass ("android/app/Activity", ref java_class_handle); }

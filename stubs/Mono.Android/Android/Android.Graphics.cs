@@ -61,24 +61,6 @@ namespace Android.Graphics
 		protected Path (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
-	[Register ("android/graphics/Picture", DoNotGenerateAcw=true)]
-	public class Picture : global::Java.Lang.Object {
-		internal static new IntPtr java_class_handle;
-		internal static new IntPtr class_ref {
-			get { return JNIEnv.FindClass ("android/graphics/Picture", ref java_class_handle); }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return class_ref; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return typeof (Picture); }
-		}
-
-		protected Picture (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-	}
-
 	[Register ("android/graphics/Rect", DoNotGenerateAcw=true)]
 	public sealed class Rect : global::Java.Lang.Object {
 		internal static new IntPtr java_class_handle;

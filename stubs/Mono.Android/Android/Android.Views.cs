@@ -7,24 +7,6 @@ using Android.Runtime;
 
 namespace Android.Views
 {
-	[Register ("android/view/ContextThemeWrapper", DoNotGenerateAcw=true)]
-	public class ContextThemeWrapper : global::Android.Content.ContextWrapper {
-		internal static new IntPtr java_class_handle;
-		internal static new IntPtr class_ref {
-			get { return JNIEnv.FindClass ("android/view/ContextThemeWrapper", ref java_class_handle); }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return class_ref; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return typeof (ContextThemeWrapper); }
-		}
-
-		protected ContextThemeWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-	}
-
 	[Register ("android/view/ViewParent", "", "Android.Views.IViewParentInvoker")]
 	public partial interface IViewParent : IJavaObject {
 	}

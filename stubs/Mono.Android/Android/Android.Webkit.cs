@@ -8,7 +8,7 @@ using Android.Runtime;
 namespace Android.Webkit
 {
 	[Register ("android/webkit/WebView", DoNotGenerateAcw=true)]
-	public class WebView : global::Android.Widget.AbsoluteLayout {
+	public class WebView : global::Android.Views.ViewGroup {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get { return JNIEnv.FindClass ("android/webkit/WebView", ref java_class_handle); }
@@ -24,10 +24,26 @@ namespace Android.Webkit
 
 		protected WebView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		static IntPtr id_onLayout_ZIIII;
+		[Register ("onLayout", "(ZIIII)V", "GetOnLayout_ZIIIIHandler")]
+		protected override unsafe void OnLayout (bool changed, int left, int top, int right, int bottom)
+		{
+			if (id_onLayout_ZIIII == IntPtr.Zero)
+				id_onLayout_ZIIII = JNIEnv.GetMethodID (class_ref, "onLayout", "(ZIIII)V");
+			JValue* __args = stackalloc JValue [5];
+			__args [0] = new JValue (changed);
+			__args [1] = new JValue (left);
+			__args [2] = new JValue (top);
+			__args [3] = new JValue (right);
+			__args [4] = new JValue (bottom);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onLayout_ZIIII, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLayout", "(ZIIII)V"), __args);
+		}
+
 		[Register ("android/webkit/WebView$PictureListener", "", "Android.Webkit.WebView/IPictureListenerInvoker")]
 		public partial interface IPictureListener : IJavaObject {
-			[Register ("onNewPicture", "(Landroid/webkit/WebView;Landroid/graphics/Picture;)V", "GetOnNewPicture_Landroid_webkit_WebView_Landroid_graphics_Picture_Handler:Android.Webkit.WebView/IPictureListenerInvoker, Mono.Android")]
-			void OnNewPicture (global::Android.Webkit.WebView view, global::Android.Graphics.Picture picture);
 		}
 
 		[Register ("android/webkit/WebView$PictureListener", DoNotGenerateAcw=true)]
@@ -69,35 +85,6 @@ namespace Android.Webkit
 
 			protected override global::System.Type ThresholdType {
 				get { return typeof (IPictureListenerInvoker); }
-			}
-
-			static Delegate cb_onNewPicture_Landroid_webkit_WebView_Landroid_graphics_Picture_;
-#pragma warning disable 0169
-			static Delegate GetOnNewPicture_Landroid_webkit_WebView_Landroid_graphics_Picture_Handler ()
-			{
-				if (cb_onNewPicture_Landroid_webkit_WebView_Landroid_graphics_Picture_ == null)
-					cb_onNewPicture_Landroid_webkit_WebView_Landroid_graphics_Picture_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_OnNewPicture_Landroid_webkit_WebView_Landroid_graphics_Picture_);
-				return cb_onNewPicture_Landroid_webkit_WebView_Landroid_graphics_Picture_;
-			}
-
-			static void n_OnNewPicture_Landroid_webkit_WebView_Landroid_graphics_Picture_ (IntPtr jnienv, IntPtr native__this, IntPtr native_view, IntPtr native_picture)
-			{
-				IPictureListener __this = global::Java.Lang.Object.GetObject<IPictureListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Android.Webkit.WebView view = global::Java.Lang.Object.GetObject<global::Android.Webkit.WebView> (native_view, JniHandleOwnership.DoNotTransfer);
-				global::Android.Graphics.Picture picture = global::Java.Lang.Object.GetObject<global::Android.Graphics.Picture> (native_picture, JniHandleOwnership.DoNotTransfer);
-				__this.OnNewPicture (view, picture);
-			}
-#pragma warning restore 0169
-
-			IntPtr id_onNewPicture_Landroid_webkit_WebView_Landroid_graphics_Picture_;
-			public unsafe void OnNewPicture (global::Android.Webkit.WebView view, global::Android.Graphics.Picture picture)
-			{
-				if (id_onNewPicture_Landroid_webkit_WebView_Landroid_graphics_Picture_ == IntPtr.Zero)
-					id_onNewPicture_Landroid_webkit_WebView_Landroid_graphics_Picture_ = JNIEnv.GetMethodID (class_ref, "onNewPicture", "(Landroid/webkit/WebView;Landroid/graphics/Picture;)V");
-				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue (view);
-				__args [1] = new JValue (picture);
-				JNIEnv.CallVoidMethod (Handle, id_onNewPicture_Landroid_webkit_WebView_Landroid_graphics_Picture_, __args);
 			}
 		}
 	}

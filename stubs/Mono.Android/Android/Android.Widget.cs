@@ -7,58 +7,6 @@ using Android.Runtime;
 
 namespace Android.Widget
 {
-	[Register ("android/widget/AbsoluteLayout", DoNotGenerateAcw=true)]
-	public class AbsoluteLayout : global::Android.Views.ViewGroup {
-		internal static new IntPtr java_class_handle;
-		internal static new IntPtr class_ref {
-			get { return JNIEnv.FindClass ("android/widget/AbsoluteLayout", ref java_class_handle); }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return class_ref; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return typeof (AbsoluteLayout); }
-		}
-
-		protected AbsoluteLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		static Delegate cb_onLayout_ZIIII;
-#pragma warning disable 0169
-		static Delegate GetOnLayout_ZIIIIHandler ()
-		{
-			if (cb_onLayout_ZIIII == null)
-				cb_onLayout_ZIIII = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool, int, int, int, int>) n_OnLayout_ZIIII);
-			return cb_onLayout_ZIIII;
-		}
-
-		static void n_OnLayout_ZIIII (IntPtr jnienv, IntPtr native__this, bool changed, int left, int top, int right, int bottom)
-		{
-			global::Android.Widget.AbsoluteLayout __this = global::Java.Lang.Object.GetObject<global::Android.Widget.AbsoluteLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.OnLayout (changed, left, top, right, bottom);
-		}
-#pragma warning restore 0169
-
-		static IntPtr id_onLayout_ZIIII;
-		[Register ("onLayout", "(ZIIII)V", "GetOnLayout_ZIIIIHandler")]
-		protected override unsafe void OnLayout (bool changed, int left, int top, int right, int bottom)
-		{
-			if (id_onLayout_ZIIII == IntPtr.Zero)
-				id_onLayout_ZIIII = JNIEnv.GetMethodID (class_ref, "onLayout", "(ZIIII)V");
-			JValue* __args = stackalloc JValue [5];
-			__args [0] = new JValue (changed);
-			__args [1] = new JValue (left);
-			__args [2] = new JValue (top);
-			__args [3] = new JValue (right);
-			__args [4] = new JValue (bottom);
-			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (Handle, id_onLayout_ZIIII, __args);
-			else
-				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLayout", "(ZIIII)V"), __args);
-		}
-	}
-
 	[Register ("android/widget/DatePicker", DoNotGenerateAcw=true)]
 	public class DatePicker : global::Android.Widget.FrameLayout {
 		internal static new IntPtr java_class_handle;

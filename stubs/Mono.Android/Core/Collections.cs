@@ -28,11 +28,6 @@ namespace Android.Runtime
 			return JavaVM.New (JavaVM.ListClass, items.Cast<object> ().Select (JavaVM.ToJava).ToList ());
 		}
 
-		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			return handle == IntPtr.Zero ? null : new JavaList (handle, transfer);
-		}
-
 		public int Count => Items.Count;
 		public bool IsFixedSize => false;
 		public bool IsReadOnly => false;
@@ -66,7 +61,7 @@ namespace Android.Runtime
 
 		public static IntPtr ToLocalJniHandle (IList<T> items) => ToHandle (items);
 
-		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return handle == IntPtr.Zero ? null : new JavaList<T> (handle, transfer);
 		}
@@ -110,8 +105,6 @@ namespace Android.Runtime
 			return handle == IntPtr.Zero ? null : new JavaArray<T> (handle, transfer);
 		}
 
-		public static IntPtr ToLocalJniHandle (IList<T> value) => value == null ? IntPtr.Zero : JNIEnv.NewArray (value.ToArray ());
-
 		public T this [int index] {
 			get { var a = new T [Count]; JNIEnv.CopyArray (Handle, a); return a [index]; }
 			set { var a = this.ToArray (); a [index] = value; JNIEnv.CopyArray (a, Handle); }
@@ -148,15 +141,6 @@ namespace Android.Runtime
 		internal static IntPtr NewMap (IEnumerable<KeyValuePair<object, object>> entries)
 		{
 			return JavaVM.New (JavaVM.MapClass, entries.Select (e => new KeyValuePair<IntPtr, IntPtr> (JavaVM.ToJava (e.Key), JavaVM.ToJava (e.Value))).ToList ());
-		}
-
-		public static IntPtr ToLocalJniHandle (IDictionary dictionary)
-		{
-			if (dictionary == null)
-				return IntPtr.Zero;
-			if (dictionary is JavaDictionary j)
-				return j.Handle;
-			return NewMap (dictionary.Cast<DictionaryEntry> ().Select (e => new KeyValuePair<object, object> (e.Key, e.Value)));
 		}
 
 		public static IDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer)

@@ -203,8 +203,6 @@ namespace Android.Runtime
 
 		// ---- arrays ----
 
-		public static int GetArrayLength (IntPtr array_ptr) => ((Array) JavaVM.Get (array_ptr).Value).Length;
-
 		static IntPtr NewPrimitiveArray (string type, Array values)
 		{
 			if (values == null)

@@ -62,27 +62,12 @@ namespace Java.Lang
 		{
 			return (T) JavaVM.GetObject (handle, transfer, typeof (T));
 		}
-
-		public static IJavaObject GetObject (IntPtr handle, JniHandleOwnership transfer, Type type)
-		{
-			return JavaVM.GetObject (handle, transfer, type);
-		}
-
-		public static IJavaObject GetObject (IntPtr handle, JniHandleOwnership transfer)
-		{
-			return JavaVM.GetObject (handle, transfer, null);
-		}
 	}
 
 	[Register ("java/lang/Class", DoNotGenerateAcw=true)]
 	public sealed partial class Class : Java.Lang.Object
 	{
 		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		/// <summary>The Java name, with dots.</summary>
-		public string Name => JavaVM.ClassName (Handle).Replace ('/', '.');
-
-		public override string ToString () => "class " + Name;
 	}
 
 	[Register ("java/lang/String", DoNotGenerateAcw=true)]
@@ -99,9 +84,6 @@ namespace Java.Lang
 		protected Number (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		internal object Value => JavaVM.Get (Handle).Value ?? 0;
 		public int IntValue () => Convert.ToInt32 (Value);
-		public long LongValue () => Convert.ToInt64 (Value);
-		public double DoubleValue () => Convert.ToDouble (Value);
-		public float FloatValue () => Convert.ToSingle (Value);
 		public override string ToString () => Convert.ToString (Value, System.Globalization.CultureInfo.InvariantCulture);
 	}
 
@@ -122,28 +104,24 @@ namespace Java.Lang
 	public sealed partial class Long : Number
 	{
 		public Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Long (long value) : base (JavaVM.ToJava (value), JniHandleOwnership.TransferLocalRef) { }
 	}
 
 	[Register ("java/lang/Double", DoNotGenerateAcw=true)]
 	public sealed partial class Double : Number
 	{
 		public Double (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Double (double value) : base (JavaVM.ToJava (value), JniHandleOwnership.TransferLocalRef) { }
 	}
 
 	[Register ("java/lang/Float", DoNotGenerateAcw=true)]
 	public sealed partial class Float : Number
 	{
 		public Float (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Float (float value) : base (JavaVM.ToJava (value), JniHandleOwnership.TransferLocalRef) { }
 	}
 
 	[Register ("java/lang/Boolean", DoNotGenerateAcw=true)]
 	public sealed partial class Boolean : Java.Lang.Object
 	{
 		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Boolean (bool value) : base (JavaVM.ToJava (value), JniHandleOwnership.TransferLocalRef) { }
 		public bool BooleanValue () => (bool) (JavaVM.Get (Handle).Value ?? false);
 		public override string ToString () => BooleanValue () ? "true" : "false";
 	}
@@ -165,7 +143,6 @@ namespace Java.Lang
 	public partial class Throwable : System.Exception, IJavaObject
 	{
 		IntPtr handle;
-		readonly string message;
 
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
@@ -177,17 +154,7 @@ namespace Java.Lang
 			SetHandle (handle, transfer);
 		}
 
-		public Throwable () : this ((string) null) { }
-
-		public Throwable (string message) : base (message)
-		{
-			this.message = message;
-			SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;)V"), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;)V", new JValue (JNIEnv.NewString (message)));
-		}
-
 		public IntPtr Handle => handle;
-		public override string Message => message ?? base.Message;
 
 		protected virtual IntPtr ThresholdClass => class_ref;
 		protected virtual Type ThresholdType => typeof (Throwable);
