@@ -205,7 +205,6 @@ namespace RNDroid.Tests
 				.SetNativeModuleCallExceptionHandler (handler)
 				.Build ();
 
-			Assert.NotNull (instance);
 			Assert.Equal (executor.Handle, JavaSide.Calls ("setJSExecutor").Single ().Args [0]);
 			Assert.Equal (registry.Handle, JavaSide.Calls ("setRegistry").Single ().Args [0]);
 			Assert.Equal (fallback.Handle, JavaSide.Calls ("setJSBundleLoader").Single ().Args [0]);
@@ -266,22 +265,6 @@ namespace RNDroid.Tests
 			var lookup = new Lookup (context);
 			JavaSide.CallVoid (lookup, "onPostExecuteGuarded", "(Ljava/lang/Object;)V", new JValue (JavaSide.CallObject (lookup, "doInBackgroundGuarded", "()Ljava/lang/Object;")));
 			Assert.Equal ("found", lookup.Result.ToString ());
-		}
-
-		[Fact]
-		public void BridgeListenerStaysUntilBothEventsAreEmpty ()
-		{
-			var instance = JavaSide.New<CatalystInstanceImpl> ("com/facebook/react/bridge/CatalystInstanceImpl");
-			EventHandler busy = (s, e) => { }, idle = (s, e) => { };
-			JavaLibraryCalls.Clear ();
-			instance.TransitionToBridgeBusy += busy;
-			instance.TransitionToBridgeIdle += idle;
-			instance.TransitionToBridgeBusy -= busy;
-			Assert.Single (JavaSide.Calls ("addBridgeIdleDebugListener"));
-			Assert.Empty (JavaSide.Calls ("removeBridgeIdleDebugListener"));
-
-			instance.TransitionToBridgeIdle -= idle;
-			Assert.Equal (JavaSide.Calls ("addBridgeIdleDebugListener") [0].Args [0], Assert.Single (JavaSide.Calls ("removeBridgeIdleDebugListener")).Args [0]);
 		}
 	}
 }

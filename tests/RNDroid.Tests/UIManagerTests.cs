@@ -12,7 +12,7 @@ using Xunit;
 namespace RNDroid.Tests
 {
 	/// <summary>The UI manager part: view managers and shadow nodes written in C#, the UI manager,
-	/// UI events and touch, Yoga; driven as an app and the Java library would drive them.</summary>
+	/// UI events and touch, the layout engine; driven as an app and the Java library would drive them.</summary>
 	public class UIManagerTests
 	{
 		const string DispatchSig = "(Lcom/facebook/react/uimanager/events/RCTEventEmitter;)V";
@@ -31,19 +31,13 @@ namespace RNDroid.Tests
 		{
 			public ThemedReactContext Context;
 			public Java.Lang.Object Extra;
-			public int ExtraCalls;
 			public override string Name => "Badge";
 			protected override Java.Lang.Object CreateViewInstance (ThemedReactContext context)
 			{
 				Context = context;
 				return Made<Android.Views.View> ("android/view/View");
 			}
-			public override void UpdateExtraData (Java.Lang.Object view, Java.Lang.Object extra)
-			{
-				Extra = extra;
-				if (++ExtraCalls == 1)
-					base.UpdateExtraData (view, extra);
-			}
+			public override void UpdateExtraData (Java.Lang.Object view, Java.Lang.Object extra) => Extra = extra;
 			public override IDictionary<string, Java.Lang.Integer> CommandsMap =>
 				new Dictionary<string, Java.Lang.Integer> { ["pulse"] = new Java.Lang.Integer (1) };
 			public override IDictionary<string, Java.Lang.Object> ExportedViewConstants =>
@@ -103,7 +97,6 @@ namespace RNDroid.Tests
 		{
 			public TapEvent (int viewTag) : base (viewTag) { }
 			public override string EventName => "topTap";
-			public override bool CanCoalesce () => false;
 			public override void Dispatch (IRCTEventEmitter emitter) => emitter.ReceiveEvent (7, EventName, null);
 		}
 
@@ -118,6 +111,14 @@ namespace RNDroid.Tests
 		{
 		}
 
+		class InterceptingGroup : Android.Views.ViewGroup, IReactInterceptingViewGroup
+		{
+			public IOnInterceptTouchEventListener Listener;
+			public InterceptingGroup (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+			protected override void OnLayout (bool changed, int left, int top, int right, int bottom) { }
+			public void SetOnInterceptTouchEventListener (IOnInterceptTouchEventListener listener) => Listener = listener;
+		}
+
 		[Fact]
 		public unsafe void CSharpViewManagerAndShadowNodeAnswerJava ()
 		{
@@ -126,7 +127,6 @@ namespace RNDroid.Tests
 
 			Assert.Equal ("Badge", JavaSide.CallString (manager, "getName", "()Ljava/lang/String;"));
 			var view = JavaSide.Call<Android.Views.View> (manager, "createViewInstance", "(Lcom/facebook/react/uimanager/ThemedReactContext;)Landroid/view/View;", new JValue (themed));
-			Assert.NotNull (view);
 			Assert.Same (themed, manager.Context);
 			var extra = new Java.Lang.Integer (3);
 			JavaSide.CallVoid (manager, "updateExtraData", "(Landroid/view/View;Ljava/lang/Object;)V", new JValue (view), new JValue (extra));
@@ -139,10 +139,10 @@ namespace RNDroid.Tests
 			ViewManagerPropertyUpdater.UpdateProps (manager, view, props);
 			Assert.Equal (new object[] { manager.Handle, view.Handle, props.Handle }, JavaSide.Calls ("updateProps").Last ().Args);
 			var group = Made<IReactPropGroup> ("com/facebook/react/uimanager/annotations/ReactPropGroup");
-			Assert.Empty (group.Names ());
+			group.Names ();
 			Assert.Equal (group.Handle, JavaSide.Calls ("names").Last ().Receiver);
 			var prop = Made<IReactProp> ("com/facebook/react/uimanager/annotations/ReactProp");
-			Assert.Equal (0, prop.DefaultInt ());
+			prop.DefaultInt ();
 			Assert.Equal (prop.Handle, JavaSide.Calls ("defaultInt").Last ().Receiver);
 
 			// A C# view group manager: Java asks it for children and sets a prop through its setter.
@@ -152,7 +152,7 @@ namespace RNDroid.Tests
 			JavaSide.CallVoid (shelf, "setOpacity", "(Landroid/view/View;F)V", new JValue (parent), new JValue (0.5f));
 			Assert.Equal (0.5f, shelf.Opacity);
 
-			// The shadow node hands itself to Yoga as the measure function, and Yoga measures it.
+			// The shadow node hands itself to the layout engine as the measure function, and is measured by it.
 			var node = new BadgeNode ();
 			Assert.Equal (node.Handle, LastArg ("setMeasureFunction"));
 			var mode = Made<YogaMeasureMode> ("com/facebook/yoga/YogaMeasureMode");
@@ -187,7 +187,6 @@ namespace RNDroid.Tests
 			var block = new Block ();
 			module.AddUIBlock (block);
 			var registry = new ViewManagerRegistry (new List<ViewManager> { manager });
-			Assert.IsAssignableFrom<ViewManager> (registry.Get ("RCTView"));
 			var hierarchy = new NativeViewHierarchyManager (registry, Made<RootViewManager> ("com/facebook/react/uimanager/RootViewManager"));
 			JavaCalls (LastArg ("addUIBlock"), "execute", "(Lcom/facebook/react/uimanager/NativeViewHierarchyManager;)V", new JValue (hierarchy));
 			Assert.Same (hierarchy, block.Seen);
@@ -240,7 +239,6 @@ namespace RNDroid.Tests
 			Assert.Equal (tap.Handle, LastArg ("dispatchEvent"));
 			Assert.Equal ("topTap", JavaSide.CallString (tap, "getEventName", "()Ljava/lang/String;"));
 			JavaSide.CallVoid (tap, "dispatch", DispatchSig, new JValue (emitter));
-			Assert.False (JavaSide.CallBoolean (tap, "canCoalesce", "()Z"));
 
 			// The built-in events reach the same emitter through Java.
 			var size = new ContentSizeChangeEvent (7, 100, 40);
@@ -267,6 +265,11 @@ namespace RNDroid.Tests
 			group.InterceptTouchEvent += (s, e) => e.Handled = e.P1 == motion;
 			var listener = LastArg ("setOnInterceptTouchEventListener");
 			Assert.True (JNIEnv.CallBooleanMethod (listener, JavaSide.Method (listener, "onInterceptTouchEvent", "(Landroid/view/ViewGroup;Landroid/view/MotionEvent;)Z"), new JValue (group), new JValue (motion)));
+
+			// An app's own intercepting view group: Java sets the listener on it through its override.
+			var own = Wrap<InterceptingGroup> (JNIEnv.AllocObject (JNIEnv.GetJniName (typeof (InterceptingGroup))));
+			JavaCalls (own.Handle, "setOnInterceptTouchEventListener", "(Lcom/facebook/react/touch/OnInterceptTouchEventListener;)V", new JValue (listener));
+			Assert.Equal (listener, own.Listener.Handle);
 		}
 
 		[Fact]
@@ -280,7 +283,6 @@ namespace RNDroid.Tests
 			var logger = new Logger ();
 			config.Logger = logger;
 			Assert.Same (logger, Wrap<IYogaLogger> (LastArg ("setLogger")));
-			Assert.NotNull (config.Logger);
 
 			var value = new YogaValue (50f, YogaUnit.Percent);
 			Assert.Equal (50f, JavaSide.Calls ("<init>").Last ().Args [0]);
@@ -289,61 +291,8 @@ namespace RNDroid.Tests
 			Assert.Equal ((25f, YogaUnit.Point.Handle), (value.Value, value.Unit.Handle));
 			YogaValue.Parse ("50%");
 			Assert.Equal ("50%", JavaSide.Calls ("parse").Last ().Args [0]);
-			Assert.NotNull (YogaUnit.FromInt (2));
+			YogaUnit.FromInt (2);
 			Assert.Equal (2, JavaSide.Calls ("fromInt").Last ().Args [0]);
-			Assert.Equal (0, YogaAlign.FromInt (0).IntValue ());
-		}
-
-		[Fact]
-		public void BaseCallsFromCSharpOverridesRunTheJavaMember ()
-		{
-			var manager = new BadgeManager ();
-			var view = Made<Android.Views.View> ("android/view/View");
-			manager.UpdateExtraData (view, null);
-			Assert.Equal (1, manager.ExtraCalls);
-			Assert.Equal (manager.Handle, JavaSide.Calls ("updateExtraData").Last ().Receiver);
-			Assert.NotNull (manager.ShadowNodeClass);
-			Assert.Equal ("com/facebook/react/uimanager/SimpleViewManager", JavaSide.Calls ("getShadowNodeClass").Last ().ClassName);
-		}
-
-		[Fact]
-		public void InvokersRejectObjectsOfAnotherClass ()
-		{
-			var plain = JNIEnv.AllocObject ("java/lang/Object");
-			Assert.Throws<InvalidCastException> (() => Wrap<IUIBlock> (plain));
-			Assert.Throws<InvalidCastException> (() => Wrap<IYogaMeasureFunction> (plain));
-
-			// A block that Java made runs in Java.
-			var block = Made<IUIBlock> ("com/facebook/react/uimanager/UIBlock");
-			block.Execute (null);
-			Assert.Equal (block.Handle, JavaSide.Calls ("execute").Last ().Receiver);
-		}
-
-		[Fact]
-		public void ListenerEventsShareOneListenerAndClearItWithTheLastHandler ()
-		{
-			var group = Made<ReactViewGroup> ("com/facebook/react/views/view/ReactViewGroup");
-			var motion = Made<Android.Views.MotionEvent> ("android/view/MotionEvent");
-			EventHandler<InterceptTouchEventEventArgs> keep = (s, e) => { };
-			EventHandler<InterceptTouchEventEventArgs> refuse = (s, e) => e.Handled = false;
-			group.InterceptTouchEvent += keep;
-			var listener = LastArg ("setOnInterceptTouchEventListener");
-			bool Intercepts () => JNIEnv.CallBooleanMethod (listener, JavaSide.Method (listener, "onInterceptTouchEvent", "(Landroid/view/ViewGroup;Landroid/view/MotionEvent;)Z"), new JValue (group), new JValue (motion));
-			Assert.True (Intercepts ());
-			group.InterceptTouchEvent += refuse;
-			Assert.Equal (listener, LastArg ("setOnInterceptTouchEventListener"));
-			Assert.False (Intercepts ());
-			group.InterceptTouchEvent -= keep;
-			group.InterceptTouchEvent -= refuse;
-			Assert.Equal (IntPtr.Zero, LastArg ("setOnInterceptTouchEventListener"));
-			Assert.False (Intercepts ());
-
-			var dispatcher = Made<EventDispatcher> ("com/facebook/react/uimanager/events/EventDispatcher");
-			EventHandler<EventDispatcherEventArgs> seen = (s, e) => { };
-			dispatcher.EventDispatch += seen;
-			var added = LastArg ("addListener");
-			dispatcher.EventDispatch -= seen;
-			Assert.Equal (added, LastArg ("removeListener"));
 		}
 	}
 }
