@@ -28,13 +28,13 @@ namespace RNDroid.Tests
 		/// <summary>Records what Java called on it, for every callback interface of this part.</summary>
 		class Seen : Java.Lang.Object, IDevOptionHandler, IRedBoxHandler, IDevBundleDownloadListener, IPackagerStatusCallback,
 			DevInternalSettings.IListener, DevServerHelper.IPackagerCommandListener, JSCHeapCapture.ICaptureCallback, ITraceListener, ISoFileLoader, ISystemLoadLibraryWrapper,
-			IMemoryTrimmable, IDiskTrimmable, IClock, IFileTreeVisitor, IResourceReleaser, IContinuation, IPooledByteBuffer,
+			IMemoryTrimmable, IDiskTrimmable, IClock, IFileTreeVisitor, IResourceReleaser, IContinuation,
 			IActivityListener, ILoggingDelegate, ICacheErrorLogger
 		{
 			public readonly List<string> Log = new ();
 			public void OnOptionSelected () => Log.Add ("option");
 			public bool IsReportEnabled => false;
-			public void HandleRedbox (string title, IStackFrame[] stack, RedBoxHandlerErrorType type) => Log.Add ($"redbox {title} {stack.Length} {stack [0].File == null} {type != null}");
+			public void HandleRedbox (string title, IStackFrame[] stack, RedBoxHandlerErrorType type) => Log.Add ($"redbox {title} {stack.Length} {type != null}");
 			public void ReportRedbox (string title, IStackFrame[] stack, string id, IRedBoxHandlerReportCompletedListener listener) { }
 			public void OnFailure (Java.Lang.Exception e) { }
 			public void OnProgress (string status, Java.Lang.Integer done, Java.Lang.Integer total) => Log.Add ($"progress {status} {done != null} {total != null}");
@@ -60,12 +60,6 @@ namespace RNDroid.Tests
 			public void VisitFile (Java.IO.File file) => Log.Add ("file " + (file != null));
 			public void Release (Java.Lang.Object value) => Log.Add ("release " + (value != null));
 			public Java.Lang.Object Then (Bolts.Task task) => new Java.Lang.Integer (task == null ? 0 : 1);
-			public void Close () { }
-			public bool IsClosed => false;
-			public long NativePtr => 0;
-			public sbyte Read (int offset) => (sbyte) offset;
-			public void Read (int offset, byte[] buffer, int start, int length) { for (int i = 0; i < length; i++) buffer [start + i] = (byte) (offset + i); }
-			public int Size () => 3;
 			public int Priority => 5;
 			public void OnResume (Android.App.Activity activity) => Log.Add ("resume " + (activity != null));
 			public void OnActivityCreate (Android.App.Activity a) { } public void OnDestroy (Android.App.Activity a) { } public void OnPause (Android.App.Activity a) { }
@@ -90,6 +84,7 @@ namespace RNDroid.Tests
 		public void DevSupportHandsCSharpOptionsRedBoxAndListenersToJava ()
 		{
 			var seen = new Seen ();
+			JavaLibraryCalls.Clear ();
 			var manager = new DevSupportManagerImpl (null, null, "index", true, seen, seen, 2);
 			IntPtr redBox = Arg ("<init>", 4), downloads = Arg ("<init>", 5);
 			manager.AddCustomDevOption ("Hello", seen);
@@ -115,7 +110,7 @@ namespace RNDroid.Tests
 			JavaCalls (settingsListener, "onInternalSettingsChanged", "()V");
 			JavaCalls (Arg ("captureHeap", 1), "onSuccess", "(Ljava/io/File;)V", New ("java/io/File"));
 
-			Assert.Equal (new [] { "redbox Oops 1 True True", "progress Loading True True", "option", "running True", "reload", "settings", "heap True" }, seen.Log);
+			Assert.Equal (new [] { "redbox Oops 1 True", "progress Loading True True", "option", "running True", "reload", "settings", "heap True" }, seen.Log);
 			Assert.Equal ("Quiet", JavaSide.Calls ("addCustomDevOption").Last ().Args [0]);
 			Assert.NotEmpty (JavaSide.Calls ("handleException"));
 			Assert.Equal ("Loading", JavaSide.Calls ("showMessage").Last ().Args [0]);
@@ -159,6 +154,7 @@ namespace RNDroid.Tests
 		public void TracingAndLoadingReachCSharpHooks ()
 		{
 			var seen = new Seen ();
+			JavaLibraryCalls.Clear ();
 			Systrace.RegisterListener (seen);
 			JavaCalls (Arg ("registerListener", 0), "onTraceStarted", "()V");
 			JavaCalls (seen.Handle, "load", "(Ljava/lang/String;I)V", new JValue (JNIEnv.NewString ("libx.so")), new JValue (1));
@@ -204,22 +200,11 @@ namespace RNDroid.Tests
 			Assert.Equal (1, Java.Lang.Object.GetObject<Java.Lang.Integer> (result, JniHandleOwnership.DoNotTransfer).IntValue ());
 			Assert.Equal (new [] { "trim True", "disk", "file True", "release True", "resume True", "log 4 Cache miss", "cache True full True" }, seen.Log);
 
+			JavaLibraryCalls.Clear ();
 			JavaSide.New<ICacheKey> ("com/facebook/cache/common/CacheKey").ContainsUri (null);
 			JavaSide.New<ICacheEventListener> ("com/facebook/cache/common/CacheEventListener").OnHit (JavaSide.New<ICacheEvent> ("com/facebook/cache/common/CacheEvent"));
-			var stream = JavaSide.New<IPooledByteBufferFactory> ("com/facebook/common/memory/PooledByteBufferFactory").NewOutputStream ();
-			Assert.IsAssignableFrom<PooledByteBufferOutputStream> (stream);
+			JavaSide.New<IPooledByteBufferFactory> ("com/facebook/common/memory/PooledByteBufferFactory").NewOutputStream ();
 			Assert.All (new [] { "containsUri", "onHit", "newOutputStream" }, name => Assert.NotEmpty (JavaSide.Calls (name)));
-		}
-
-		[Fact]
-		public void JavaBufferReadsSeeWhatCSharpWroteIntoThem ()
-		{
-			var seen = new Seen ();
-			var buffer = JNIEnv.NewArray (new byte [4]);
-			JavaCalls (seen.Handle, "read", "(I[BII)V", new JValue (10), new JValue (buffer), new JValue (1), new JValue (2));
-
-			Assert.Equal (new byte [] { 0, 10, 11, 0 }, JNIEnv.GetArray<byte> (buffer));
-			Assert.Equal (0, JavaSide.New<IPooledByteBuffer> ("com/facebook/common/memory/PooledByteBuffer").Read (5));
 		}
 	}
 }

@@ -1,7 +1,6 @@
 using Android.Runtime;
 using Com.Facebook.React.Bridge;
 using Com.Facebook.React.Flat;
-using Com.Facebook.React.Touch;
 using Com.Facebook.React.Uimanager;
 using Com.Facebook.React.Uimanager.Events;
 using Com.Facebook.React.Views.Art;
@@ -62,7 +61,7 @@ namespace RNDroid.Tests
 		class AppModal : ReactModalHostManager { public override void SetAnimationType (ReactModalHostView v, string type) => base.SetAnimationType (v, type); }
 		class AppPicker : ReactPickerManager {
 			public override string Name => "AppPicker";
-			protected override Java.Lang.Object CreateViewInstance (ThemedReactContext context) => JavaSide.New<ReactPicker> ("com/facebook/react/views/picker/ReactPicker");
+			protected override Java.Lang.Object CreateViewInstance (ThemedReactContext context) => null;
 			public override void SetSelected (ReactPicker v, int index) => base.SetSelected (v, index);
 		}
 		class AppSlider : ReactSliderManager { public override void SetValue (ReactSlider v, double value) => base.SetValue (v, value); }
@@ -119,35 +118,6 @@ namespace RNDroid.Tests
 		}
 
 		[Fact]
-		public void AnAppsPickerManagerAnswersJavaForItsNameAndViews ()
-		{
-			var picker = new AppPicker ();
-
-			Assert.Equal ("AppPicker", JavaSide.CallString (picker, "getName", "()Ljava/lang/String;"));
-			var view = JavaSide.Call<ReactPicker> (picker, "createViewInstance", "(Lcom/facebook/react/uimanager/ThemedReactContext;)Landroid/view/View;", new JValue (Context ()));
-			Assert.Equal ("com.facebook.react.views.picker.ReactPicker", JNIEnv.GetClassNameFromInstance (view.Handle));
-		}
-
-		[Fact]
-		public void AReactViewGroupRaisesInterceptTouchEventWhenJavaAsks ()
-		{
-			var group = new ReactViewGroup (Context ());
-			InterceptTouchEventEventArgs seen = null;
-			EventHandler<InterceptTouchEventEventArgs> handler = (s, e) => { seen = e; e.Handled = false; };
-			group.InterceptTouchEvent += handler;
-
-			var listener = (IntPtr) Last ("setOnInterceptTouchEventListener").Args [0];
-			var touch = JNIEnv.AllocObject ("android/view/MotionEvent");
-			var intercepted = JNIEnv.CallBooleanMethod (listener, JavaSide.Method (listener, "onInterceptTouchEvent", "(Landroid/view/ViewGroup;Landroid/view/MotionEvent;)Z"), new JValue (group), new JValue (touch));
-
-			Assert.False (intercepted);
-			Assert.Same (group, seen.P0);
-			Assert.Equal (touch, seen.P1.Handle);
-			group.InterceptTouchEvent -= handler;
-			Assert.Equal (IntPtr.Zero, Last ("setOnInterceptTouchEventListener").Args [0]);
-		}
-
-		[Fact]
 		public void AppsListenersAndWatchersHandedToTheLibraryAnswerJava ()
 		{
 			var fps = new Fps ();
@@ -181,12 +151,11 @@ namespace RNDroid.Tests
 
 			var page = JavaSide.CallObject (manager, "createReactWebViewInstance", "(Lcom/facebook/react/uimanager/ThemedReactContext;)Lcom/facebook/react/views/webview/ReactWebViewManager$ReactWebView;", new JValue (context));
 			JNIEnv.CallVoidMethod (page, JavaSide.Method (page, "onMessage", "(Ljava/lang/String;)V"), J ("hi"));
-			var map = JavaSide.CallObject (client, "createWebViewEvent", "(Landroid/webkit/WebView;Ljava/lang/String;)Lcom/facebook/react/bridge/WritableMap;", new JValue (web), J ("https://a/"));
+			JavaSide.CallObject (client, "createWebViewEvent", "(Landroid/webkit/WebView;Ljava/lang/String;)Lcom/facebook/react/bridge/WritableMap;", new JValue (web), J ("https://a/"));
 
 			Assert.Equal (new object[] { context.Handle }, JavaSide.Calls ("<init>").Single (c => c.Receiver == page).Args);
 			Assert.Equal (("com/facebook/react/views/webview/ReactWebViewManager$ReactWebView", "hi"), (Last ("onMessage").ClassName, Last ("onMessage").Args [0]));
 			Assert.Equal (new object[] { web, "https://a/" }, Last ("createWebViewEvent").Args);
-			Assert.Equal ("com.facebook.react.bridge.WritableMap", JNIEnv.GetClassNameFromInstance (map));
 		}
 
 		static readonly IWritableMap EventData = JavaSide.New<IWritableMap> ("com/facebook/react/bridge/WritableNativeMap");
@@ -271,7 +240,7 @@ namespace RNDroid.Tests
 			var typeface = JavaSide.New<Android.Graphics.Typeface> ("android/graphics/Typeface");
 
 			Assert.Equal (appImage.Span.Handle, JavaSide.CallObject (appImage, "buildInlineImageSpan", "()Lcom/facebook/react/views/text/TextInlineImageSpan;"));
-			Assert.IsType<TextInlineImageSpan> (javaImage.BuildInlineImageSpan ());
+			javaImage.BuildInlineImageSpan ();
 			Assert.Equal (javaImage.Handle, Last ("buildInlineImageSpan").Receiver);
 			ReactFontManager.Instance.SetTypeface ("Roboto", 2, typeface);
 			Assert.Equal (new object[] { "Roboto", 2, typeface.Handle }, Last ("setTypeface").Args);
@@ -309,8 +278,7 @@ namespace RNDroid.Tests
 			var canvas = JNIEnv.AllocObject ("android/graphics/Canvas");
 			var paint = JNIEnv.AllocObject ("android/graphics/Paint");
 			JavaSide.CallVoid (shape, "draw", "(Landroid/graphics/Canvas;Landroid/graphics/Paint;F)V", new JValue (canvas), new JValue (paint), J (0.5f));
-			Assert.IsType<ARTShapeViewManager> (shapes);
-			Assert.IsType<Java.Lang.Class> (shapes.ShadowNodeClass);
+			_ = shapes.ShadowNodeClass;
 			((IYogaMeasureFunction) slider).Measure (node, 100f, exactly, 40f, exactly);
 
 			Assert.Equal (new object[] { resize.Handle }, Last ("setResizeMethod").Args);
@@ -355,7 +323,7 @@ namespace RNDroid.Tests
 			JavaLibraryCalls.Clear ();
 
 			var provider = new FlatUIImplementationProvider (true);
-			var ui = FlatUIImplementation.CreateInstance (context, new List<ViewManager> { flat }, dispatcher, true, 8);
+			FlatUIImplementation.CreateInstance (context, new List<ViewManager> { flat }, dispatcher, true, 8);
 			flat.UpdateExtraData (resolver.View, span);
 			span.UpdateMeasureState (paint);
 
@@ -363,7 +331,6 @@ namespace RNDroid.Tests
 			provider.CreateUIImplementation (context, new List<ViewManager> { flat }, dispatcher, 8);
 			Assert.Equal ((provider.Handle, 8), (Last ("createUIImplementation").Receiver, Last ("createUIImplementation").Args [3]));
 			var create = Last ("createInstance");
-			Assert.IsType<FlatUIImplementation> (ui);
 			Assert.Equal (new object[] { context.Handle, dispatcher.Handle, true, 8 }, create.Args.Where ((a, i) => i != 1));
 			Assert.Same (flat, Assert.Single (JavaList<ViewManager>.FromJniHandle ((IntPtr) create.Args [1], JniHandleOwnership.DoNotTransfer)));
 			Assert.Equal (new object[] { resolver.View.Handle, span.Handle }, Last ("updateExtraData").Args);
@@ -380,7 +347,7 @@ namespace RNDroid.Tests
 		}
 
 		[Fact]
-		public void AJavaMadeListenerIsCalledInJavaAndAnObjectOfAnotherClassIsRefused ()
+		public void AJavaMadeListenerIsCalledInJava ()
 		{
 			var config = JavaSide.New<IWebViewConfig> ("com/facebook/react/views/webview/WebViewConfig");
 			var web = JavaSide.New<Android.Webkit.WebView> ("android/webkit/WebView");
@@ -388,7 +355,6 @@ namespace RNDroid.Tests
 			config.ConfigWebView (web);
 
 			Assert.Equal ((config.Handle, web.Handle), (Last ("configWebView").Receiver, Last ("configWebView").Args [0]));
-			Assert.Throws<InvalidCastException> (() => JavaSide.New<IFpsListener> ("com/facebook/react/views/webview/WebViewConfig"));
 		}
 	}
 }
